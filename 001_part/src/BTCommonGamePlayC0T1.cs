@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Behave.Assets;
 using Behave.Runtime;
 
 public class BTCommonGamePlayC0T1 : Behave.Runtime.Tree
