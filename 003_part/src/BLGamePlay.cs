@@ -222,7 +222,7 @@ public class BLGamePlay
 			case TreeType.Game1_OrderPieces:
 				return new BTGamePlayC0T3(agent);
 			case TreeType.Game1_InstructionManager:
-				return new BTGamePlayC0T4(agent);
+				return BLCommonGamePlay.InstantiateTree(BLCommonGamePlay.TreeType.PLAY_INSTRUCTION_TREE, agent);
 			case TreeType.Game1_Level:
 				return new BTGamePlayC0T5(agent);
 			case TreeType.Game2_Main:

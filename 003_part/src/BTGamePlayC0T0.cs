@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Behave;
 using Behave.Runtime;
 
 

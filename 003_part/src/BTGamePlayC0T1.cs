@@ -1,4 +1,3 @@
-using System;
 using Behave.Runtime;
 /// <summary>
 /// Behaviour tree whose root is the guard on ID 85. While that guard succeeds, it runs a three-step

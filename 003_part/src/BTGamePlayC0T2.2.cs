@@ -1,4 +1,3 @@
-using Behave.Runtime;
 public partial class BTGamePlayC0T2 : Behave.Runtime.Tree
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Nodes;
-using System.Reflection;
 
 // Class representing the Tree
 public partial class BTGamePlayC1T0 : Tree

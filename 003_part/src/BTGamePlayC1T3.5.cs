@@ -1,4 +1,3 @@
-using System;
 using Behave.Runtime;
 
 public partial class BTGamePlayC1T3 : Tree {
@@ -111,23 +110,23 @@ public partial class BTGamePlayC1T3 : Tree {
 				// CreateDelegate throws ArgumentException on a mismatch, which ends this method
 				// before the remaining nodes are bound.
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			// propertyGet is tested first, and it can never be true together with tickNeedsArgs.
 			// The getter is used only when tickF was still null after the one-parameter search,
 			// and that search then leaves tickNeedsArgs false.
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					// Reached only when tickF came from a method. tickNeedsArgs then tells which
 					// of the two method searches found it.
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			// Same three-way choice for reset: ResetForwardProperty for the setter,
@@ -137,12 +136,12 @@ public partial class BTGamePlayC1T3 : Tree {
 				// propertySet becomes true whenever the reset slot was still empty at the property
 				// step. resetF is non-null here only if GetSetMethod returned a public setter.
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndDemoAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EndDemo, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -204,28 +203,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.BeginDemoAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.BeginDemo, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -285,28 +284,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.CountNumbersAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.CountNumbers, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -366,28 +365,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlayInstructionAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.PlayInstruction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -445,28 +444,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.StopInstructionAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.StopInstruction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -525,28 +524,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ChooseNumberAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ChooseNumber, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -604,28 +603,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EnableTouchAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EnableTouch, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -683,28 +682,28 @@ public partial class BTGamePlayC1T3 : Tree {
 			// locals are null here, and none of the three Set calls for this node is made.
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ActivatePieceAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ActivatePiece, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -762,28 +761,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ConsumeTouchSuccessAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ConsumeTouchSuccess, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -841,28 +840,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.FocusNumberAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.FocusNumber, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -919,28 +918,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisplaySheepAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisplaySheep, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -997,28 +996,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisactivatePieceAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisactivatePiece, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1075,29 +1074,29 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			// Each delegate created here is bound to target and keeps a reference to it.
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.RunSheepAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.RunSheep, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1154,28 +1153,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.DisableTouchAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.DisableTouch, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1232,28 +1231,28 @@ public partial class BTGamePlayC1T3 : Tree {
 			// search, sets initNeedsArgs. It is stored through SetInitForward as TickForwardShort.
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.PlaySoundAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.PlaySound, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1308,18 +1307,18 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			// Example: TickEndLevelAction exists as a method, and EndLevelAction is a BehaveResult
@@ -1328,12 +1327,12 @@ public partial class BTGamePlayC1T3 : Tree {
 			// is used.
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.EndLevelAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.EndLevel, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1390,28 +1389,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.ResetLevelAction, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.ActionType.ResetLevel, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1469,28 +1468,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLastNumberNotCountedDecorator, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLastNumberNotCounted, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1548,28 +1547,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelFailureDecorator, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelFailure, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 
@@ -1626,28 +1625,28 @@ public partial class BTGamePlayC1T3 : Tree {
 
 			if (initF!=null) {
 				if (initNeedsArgs)
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, initF));
 				else
-					this.SetInitForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
+					this.SetInitForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, initF));
 			}
 			if (tickF!=null) {
 				if (propertyGet)
-					this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
+					this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.TickForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardProperty), target, tickF));
 				else {
 					if (tickNeedsArgs)
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.TickForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForwardShort), target, tickF));
 					else
-						this.SetTickForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
+						this.SetTickForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.TickForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.TickForward), target, tickF));
 				}
 			}
 			if (resetF!=null) {
 				if (propertySet)
-					this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
+					this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.ResetForwardProperty)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardProperty), target, resetF));
 				else {
 					if (resetNeedsArgs)
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.ResetForwardShort)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForwardShort), target, resetF));
 					else
-						this.SetResetForward((int)BTGamePlayC1T3.BTGamePlayC1T3_Enum.IsLevelSuccessDecorator, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
+						this.SetResetForward((int)BLGamePlay.DecoratorType.IsLevelSuccess, (Behave.Runtime.ResetForward)System.Delegate.CreateDelegate(typeof(Behave.Runtime.ResetForward), target, resetF));
 				}
 			}
 		}

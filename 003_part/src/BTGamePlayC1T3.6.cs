@@ -1,4 +1,4 @@
-using BLGamePlay;
+using static BLGamePlay;
 using Behave.Runtime;
 
 public partial class BTGamePlayC1T3 : Tree

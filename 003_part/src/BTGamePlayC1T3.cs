@@ -1,4 +1,3 @@
-using Behave.Runtime;
 public partial class BTGamePlayC1T3: Behave.Runtime.Tree {
     private float lastTickTime;
     private int lastTicked;

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Behave.Runtime;
 
 public partial class BTGamePlayC2T0 : Behave.Runtime.Tree
 	{

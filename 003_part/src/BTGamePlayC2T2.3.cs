@@ -1,4 +1,3 @@
-using Behave;
 using Behave.Runtime;
 
 public partial class BTGamePlayC2T2 : Tree

@@ -18,7 +18,7 @@ public partial class BTGamePlayC2T2 : Tree
         {
             // Example: if a short reset handler was stored for DisableDragging first, storing a
             // full one here sets the "S" slot to null, and only the full handler remains.
-            case BLGamePlay.DisableDragging:
+            case (int)BLGamePlay.ActionType.DisableDragging:
                 ARFDisableDragging = reset;
                 // Both null checks test the incoming value, not the field. Clearing the other
                 // slots depends only on whether a real handler was passed in.
@@ -31,7 +31,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisableDragging = null;
                 }
                 break;
-            case BLGamePlay.PlaySound:
+            case (int)BLGamePlay.ActionType.PlaySound:
                 ARFPlaySound = reset;
                 if (reset != null)
                 {
@@ -42,7 +42,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPPlaySound = null;
                 }
                 break;
-            case BLGamePlay.PlayInstruction:
+            case (int)BLGamePlay.ActionType.PlayInstruction:
                 ARFPlayInstruction = reset;
                 if (reset != null)
                 {
@@ -53,7 +53,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPPlayInstruction = null;
                 }
                 break;
-            case BLGamePlay.StopInstruction:
+            case (int)BLGamePlay.ActionType.StopInstruction:
                 ARFStopInstruction = reset;
                 if (reset != null)
                 {
@@ -64,7 +64,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPStopInstruction = null;
                 }
                 break;
-            case BLGamePlay.EndLevel:
+            case (int)BLGamePlay.ActionType.EndLevel:
                 ARFEndLevel = reset;
                 if (reset != null)
                 {
@@ -75,7 +75,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEndLevel = null;
                 }
                 break;
-            case BLGamePlay.ConsumeDropSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
                 ARFConsumeDropSuccess = reset;
                 if (reset != null)
                 {
@@ -86,7 +86,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPConsumeDropSuccess = null;
                 }
                 break;
-            case BLGamePlay.DisableTouch:
+            case (int)BLGamePlay.ActionType.DisableTouch:
                 ARFDisableTouch = reset;
                 if (reset != null)
                 {
@@ -97,7 +97,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisableTouch = null;
                 }
                 break;
-            case BLGamePlay.MoveAndFocus:
+            case (int)BLGamePlay.ActionType.MoveAndFocus:
                 ARFMoveAndFocus = reset;
                 if (reset != null)
                 {
@@ -108,7 +108,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPMoveAndFocus = null;
                 }
                 break;
-            case BLGamePlay.ChooseNumber:
+            case (int)BLGamePlay.ActionType.ChooseNumber:
                 ARFChooseNumber = reset;
                 if (reset != null)
                 {
@@ -119,7 +119,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPChooseNumber = null;
                 }
                 break;
-            case BLGamePlay.ActivatePiece:
+            case (int)BLGamePlay.ActionType.ActivatePiece:
                 ARFActivatePiece = reset;
                 if (reset != null)
                 {
@@ -130,7 +130,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPActivatePiece = null;
                 }
                 break;
-            case BLGamePlay.ConsumeTouchSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeTouchSuccess:
                 ARFConsumeTouchSuccess = reset;
                 if (reset != null)
                 {
@@ -141,7 +141,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPConsumeTouchSuccess = null;
                 }
                 break;
-            case BLGamePlay.FocusNumber:
+            case (int)BLGamePlay.ActionType.FocusNumber:
                 ARFFocusNumber = reset;
                 if (reset != null)
                 {
@@ -154,7 +154,7 @@ public partial class BTGamePlayC2T2 : Tree
                 break;
             // DisactivatePiece and DesactivatePiece are two separate IDs, each with its own
             // fields. Registering one never changes the other.
-            case BLGamePlay.DisactivatePiece:
+            case (int)BLGamePlay.ActionType.DisactivatePiece:
                 ARFDisactivatePiece = reset;
                 if (reset != null)
                 {
@@ -165,7 +165,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.MixPieces:
+            case (int)BLGamePlay.ActionType.MixPieces:
                 ARFMixPieces = reset;
                 if (reset != null)
                 {
@@ -176,7 +176,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPMixPieces = null;
                 }
                 break;
-            case BLGamePlay.ChooseReceptor:
+            case (int)BLGamePlay.ActionType.ChooseReceptor:
                 ARFChooseReceptor = reset;
                 if (reset != null)
                 {
@@ -187,7 +187,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPChooseReceptor = null;
                 }
                 break;
-            case BLGamePlay.FitReceptor:
+            case (int)BLGamePlay.ActionType.FitReceptor:
                 ARFFitReceptor = reset;
                 if (reset != null)
                 {
@@ -198,7 +198,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPFitReceptor = null;
                 }
                 break;
-            case BLGamePlay.DisableReceptor:
+            case (int)BLGamePlay.ActionType.DisableReceptor:
                 ARFDisableReceptor = reset;
                 if (reset != null)
                 {
@@ -211,7 +211,7 @@ public partial class BTGamePlayC2T2 : Tree
                 break;
             // This is a separate case from DisactivatePiece. Each of the two IDs keeps its own
             // handler slots.
-            case BLGamePlay.DesactivatePiece:
+            case (int)BLGamePlay.ActionType.DesactivatePiece:
                 ARFDesactivatePiece = reset;
                 if (reset != null)
                 {
@@ -222,7 +222,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDesactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.EnableDragging:
+            case (int)BLGamePlay.ActionType.EnableDragging:
                 ARFEnableDragging = reset;
                 if (reset != null)
                 {
@@ -233,7 +233,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEnableDragging = null;
                 }
                 break;
-            case BLGamePlay.RestoreInitialPosition:
+            case (int)BLGamePlay.ActionType.RestoreInitialPosition:
                 ARFRestoreInitialPosition = reset;
                 if (reset != null)
                 {
@@ -244,7 +244,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPRestoreInitialPosition = null;
                 }
                 break;
-            case BLGamePlay.ResetLevel:
+            case (int)BLGamePlay.ActionType.ResetLevel:
                 ARFResetLevel = reset;
                 if (reset != null)
                 {
@@ -255,7 +255,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPResetLevel = null;
                 }
                 break;
-            case BLGamePlay.EnableTouch:
+            case (int)BLGamePlay.ActionType.EnableTouch:
                 ARFEnableTouch = reset;
                 if (reset != null)
                 {
@@ -266,7 +266,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEnableTouch = null;
                 }
                 break;
-            case BLGamePlay.ResetCounter:
+            case (int)BLGamePlay.ActionType.ResetCounter:
                 ARFResetCounter = reset;
                 if (reset != null)
                 {
@@ -277,7 +277,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPResetCounter = null;
                 }
                 break;
-            case BLGamePlay.DisplayBubles:
+            case (int)BLGamePlay.ActionType.DisplayBubles:
                 ARFDisplayBubles = reset;
                 if (reset != null)
                 {
@@ -291,7 +291,7 @@ public partial class BTGamePlayC2T2 : Tree
             // Decorator IDs write to the D-prefixed fields rather than the A-prefixed action
             // fields. A new decorator case must use the D set, or its handler lands in a field
             // that belongs to no decorator.
-            case BLGamePlay.IsLastNumberNotCounted:
+            case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
                 DRFIsLastNumberNotCounted = reset;
                 if (reset != null)
                 {
@@ -302,7 +302,7 @@ public partial class BTGamePlayC2T2 : Tree
                     DRFPIsLastNumberNotCounted = null;
                 }
                 break;
-            case BLGamePlay.IsLevelSuccess:
+            case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
                 DRFIsLevelSuccess = reset;
                 if (reset != null)
                 {
@@ -339,84 +339,84 @@ public partial class BTGamePlayC2T2 : Tree
         {
             // Example: a non-null short init for DisableDragging leaves AIFSDisableDragging set
             // and AIFDisableDragging null. Passing null afterwards empties both.
-            case BLGamePlay.DisableDragging:
+            case (int)BLGamePlay.ActionType.DisableDragging:
                 AIFSDisableDragging = init;
                 if (init != null)
                 {
                     AIFDisableDragging = null;
                 }
                 break;
-            case BLGamePlay.PlaySound:
+            case (int)BLGamePlay.ActionType.PlaySound:
                 AIFSPlaySound = init;
                 if (init != null)
                 {
                     AIFPlaySound = null;
                 }
                 break;
-            case BLGamePlay.PlayInstruction:
+            case (int)BLGamePlay.ActionType.PlayInstruction:
                 AIFSPlayInstruction = init;
                 if (init != null)
                 {
                     AIFPlayInstruction = null;
                 }
                 break;
-            case BLGamePlay.StopInstruction:
+            case (int)BLGamePlay.ActionType.StopInstruction:
                 AIFSStopInstruction = init;
                 if (init != null)
                 {
                     AIFStopInstruction = null;
                 }
                 break;
-            case BLGamePlay.EndLevel:
+            case (int)BLGamePlay.ActionType.EndLevel:
                 AIFSEndLevel = init;
                 if (init != null)
                 {
                     AIFEndLevel = null;
                 }
                 break;
-            case BLGamePlay.ConsumeDropSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
                 AIFSConsumeDropSuccess = init;
                 if (init != null)
                 {
                     AIFConsumeDropSuccess = null;
                 }
                 break;
-            case BLGamePlay.DisableTouch:
+            case (int)BLGamePlay.ActionType.DisableTouch:
                 AIFSDisableTouch = init;
                 if (init != null)
                 {
                     AIFDisableTouch = null;
                 }
                 break;
-            case BLGamePlay.MoveAndFocus:
+            case (int)BLGamePlay.ActionType.MoveAndFocus:
                 AIFSMoveAndFocus = init;
                 if (init != null)
                 {
                     AIFMoveAndFocus = null;
                 }
                 break;
-            case BLGamePlay.ChooseNumber:
+            case (int)BLGamePlay.ActionType.ChooseNumber:
                 AIFSChooseNumber = init;
                 if (init != null)
                 {
                     AIFChooseNumber = null;
                 }
                 break;
-            case BLGamePlay.ActivatePiece:
+            case (int)BLGamePlay.ActionType.ActivatePiece:
                 AIFSActivatePiece = init;
                 if (init != null)
                 {
                     AIFActivatePiece = null;
                 }
                 break;
-            case BLGamePlay.ConsumeTouchSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeTouchSuccess:
                 AIFSConsumeTouchSuccess = init;
                 if (init != null)
                 {
                     AIFConsumeTouchSuccess = null;
                 }
                 break;
-            case BLGamePlay.FocusNumber:
+            case (int)BLGamePlay.ActionType.FocusNumber:
                 AIFSFocusNumber = init;
                 if (init != null)
                 {
@@ -424,35 +424,35 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DesactivatePiece. Each has its own init slots.
-            case BLGamePlay.DisactivatePiece:
+            case (int)BLGamePlay.ActionType.DisactivatePiece:
                 AIFSDisactivatePiece = init;
                 if (init != null)
                 {
                     AIFDisactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.MixPieces:
+            case (int)BLGamePlay.ActionType.MixPieces:
                 AIFSMixPieces = init;
                 if (init != null)
                 {
                     AIFMixPieces = null;
                 }
                 break;
-            case BLGamePlay.ChooseReceptor:
+            case (int)BLGamePlay.ActionType.ChooseReceptor:
                 AIFSChooseReceptor = init;
                 if (init != null)
                 {
                     AIFChooseReceptor = null;
                 }
                 break;
-            case BLGamePlay.FitReceptor:
+            case (int)BLGamePlay.ActionType.FitReceptor:
                 AIFSFitReceptor = init;
                 if (init != null)
                 {
                     AIFFitReceptor = null;
                 }
                 break;
-            case BLGamePlay.DisableReceptor:
+            case (int)BLGamePlay.ActionType.DisableReceptor:
                 AIFSDisableReceptor = init;
                 if (init != null)
                 {
@@ -460,49 +460,49 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DisactivatePiece. Each has its own init slots.
-            case BLGamePlay.DesactivatePiece:
+            case (int)BLGamePlay.ActionType.DesactivatePiece:
                 AIFSDesactivatePiece = init;
                 if (init != null)
                 {
                     AIFDesactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.EnableDragging:
+            case (int)BLGamePlay.ActionType.EnableDragging:
                 AIFSEnableDragging = init;
                 if (init != null)
                 {
                     AIFEnableDragging = null;
                 }
                 break;
-            case BLGamePlay.RestoreInitialPosition:
+            case (int)BLGamePlay.ActionType.RestoreInitialPosition:
                 AIFSRestoreInitialPosition = init;
                 if (init != null)
                 {
                     AIFRestoreInitialPosition = null;
                 }
                 break;
-            case BLGamePlay.ResetLevel:
+            case (int)BLGamePlay.ActionType.ResetLevel:
                 AIFSResetLevel = init;
                 if (init != null)
                 {
                     AIFResetLevel = null;
                 }
                 break;
-            case BLGamePlay.EnableTouch:
+            case (int)BLGamePlay.ActionType.EnableTouch:
                 AIFSEnableTouch = init;
                 if (init != null)
                 {
                     AIFEnableTouch = null;
                 }
                 break;
-            case BLGamePlay.ResetCounter:
+            case (int)BLGamePlay.ActionType.ResetCounter:
                 AIFSResetCounter = init;
                 if (init != null)
                 {
                     AIFResetCounter = null;
                 }
                 break;
-            case BLGamePlay.DisplayBubles:
+            case (int)BLGamePlay.ActionType.DisplayBubles:
                 AIFSDisplayBubles = init;
                 if (init != null)
                 {
@@ -511,14 +511,14 @@ public partial class BTGamePlayC2T2 : Tree
                 break;
             // Decorator init slots are D-prefixed. Only the plain slot is cleared here, to match
             // the action cases.
-            case BLGamePlay.IsLastNumberNotCounted:
+            case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
                 DIFSIsLastNumberNotCounted = init;
                 if (init != null)
                 {
                     DIFIsLastNumberNotCounted = null;
                 }
                 break;
-            case BLGamePlay.IsLevelSuccess:
+            case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
                 DIFSIsLevelSuccess = init;
                 if (init != null)
                 {
@@ -550,7 +550,7 @@ public partial class BTGamePlayC2T2 : Tree
         {
             // Example: a short tick for DisableDragging removes any full or "P" tick handler that
             // was registered before it.
-            case BLGamePlay.DisableDragging:
+            case (int)BLGamePlay.ActionType.DisableDragging:
                 ATFSDisableDragging = tick;
                 if (tick != null)
                 {
@@ -561,7 +561,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPDisableDragging = null;
                 }
                 break;
-            case BLGamePlay.PlaySound:
+            case (int)BLGamePlay.ActionType.PlaySound:
                 ATFSPlaySound = tick;
                 if (tick != null)
                 {
@@ -572,7 +572,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPPlaySound = null;
                 }
                 break;
-            case BLGamePlay.PlayInstruction:
+            case (int)BLGamePlay.ActionType.PlayInstruction:
                 ATFSPlayInstruction = tick;
                 if (tick != null)
                 {
@@ -583,7 +583,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPPlayInstruction = null;
                 }
                 break;
-            case BLGamePlay.StopInstruction:
+            case (int)BLGamePlay.ActionType.StopInstruction:
                 ATFSStopInstruction = tick;
                 if (tick != null)
                 {
@@ -594,7 +594,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPStopInstruction = null;
                 }
                 break;
-            case BLGamePlay.EndLevel:
+            case (int)BLGamePlay.ActionType.EndLevel:
                 ATFSEndLevel = tick;
                 if (tick != null)
                 {
@@ -605,7 +605,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPEndLevel = null;
                 }
                 break;
-            case BLGamePlay.ConsumeDropSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
                 ATFSConsumeDropSuccess = tick;
                 if (tick != null)
                 {
@@ -616,7 +616,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPConsumeDropSuccess = null;
                 }
                 break;
-            case BLGamePlay.DisableTouch:
+            case (int)BLGamePlay.ActionType.DisableTouch:
                 ATFSDisableTouch = tick;
                 if (tick != null)
                 {
@@ -627,7 +627,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPDisableTouch = null;
                 }
                 break;
-            case BLGamePlay.MoveAndFocus:
+            case (int)BLGamePlay.ActionType.MoveAndFocus:
                 ATFSMoveAndFocus = tick;
                 if (tick != null)
                 {
@@ -638,7 +638,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPMoveAndFocus = null;
                 }
                 break;
-            case BLGamePlay.ChooseNumber:
+            case (int)BLGamePlay.ActionType.ChooseNumber:
                 ATFSChooseNumber = tick;
                 if (tick != null)
                 {
@@ -649,7 +649,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPChooseNumber = null;
                 }
                 break;
-            case BLGamePlay.ActivatePiece:
+            case (int)BLGamePlay.ActionType.ActivatePiece:
                 ATFSActivatePiece = tick;
                 if (tick != null)
                 {
@@ -660,7 +660,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPActivatePiece = null;
                 }
                 break;
-            case BLGamePlay.ConsumeTouchSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeTouchSuccess:
                 ATFSConsumeTouchSuccess = tick;
                 if (tick != null)
                 {
@@ -671,7 +671,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPConsumeTouchSuccess = null;
                 }
                 break;
-            case BLGamePlay.FocusNumber:
+            case (int)BLGamePlay.ActionType.FocusNumber:
                 ATFSFocusNumber = tick;
                 if (tick != null)
                 {
@@ -683,7 +683,7 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DesactivatePiece. Each has its own tick slots.
-            case BLGamePlay.DisactivatePiece:
+            case (int)BLGamePlay.ActionType.DisactivatePiece:
                 ATFSDisactivatePiece = tick;
                 if (tick != null)
                 {
@@ -694,7 +694,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPDisactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.MixPieces:
+            case (int)BLGamePlay.ActionType.MixPieces:
                 ATFSMixPieces = tick;
                 if (tick != null)
                 {
@@ -705,7 +705,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPMixPieces = null;
                 }
                 break;
-            case BLGamePlay.ChooseReceptor:
+            case (int)BLGamePlay.ActionType.ChooseReceptor:
                 ATFSChooseReceptor = tick;
                 if (tick != null)
                 {
@@ -716,7 +716,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPChooseReceptor = null;
                 }
                 break;
-            case BLGamePlay.FitReceptor:
+            case (int)BLGamePlay.ActionType.FitReceptor:
                 ATFSFitReceptor = tick;
                 if (tick != null)
                 {
@@ -727,7 +727,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPFitReceptor = null;
                 }
                 break;
-            case BLGamePlay.DisableReceptor:
+            case (int)BLGamePlay.ActionType.DisableReceptor:
                 ATFSDisableReceptor = tick;
                 if (tick != null)
                 {
@@ -739,7 +739,7 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DisactivatePiece. Each has its own tick slots.
-            case BLGamePlay.DesactivatePiece:
+            case (int)BLGamePlay.ActionType.DesactivatePiece:
                 ATFSDesactivatePiece = tick;
                 if (tick != null)
                 {
@@ -750,7 +750,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPDesactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.EnableDragging:
+            case (int)BLGamePlay.ActionType.EnableDragging:
                 ATFSEnableDragging = tick;
                 if (tick != null)
                 {
@@ -761,7 +761,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPEnableDragging = null;
                 }
                 break;
-            case BLGamePlay.RestoreInitialPosition:
+            case (int)BLGamePlay.ActionType.RestoreInitialPosition:
                 ATFSRestoreInitialPosition = tick;
                 if (tick != null)
                 {
@@ -772,7 +772,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPRestoreInitialPosition = null;
                 }
                 break;
-            case BLGamePlay.ResetLevel:
+            case (int)BLGamePlay.ActionType.ResetLevel:
                 ATFSResetLevel = tick;
                 if (tick != null)
                 {
@@ -783,7 +783,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPResetLevel = null;
                 }
                 break;
-            case BLGamePlay.EnableTouch:
+            case (int)BLGamePlay.ActionType.EnableTouch:
                 ATFSEnableTouch = tick;
                 if (tick != null)
                 {
@@ -794,7 +794,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPEnableTouch = null;
                 }
                 break;
-            case BLGamePlay.ResetCounter:
+            case (int)BLGamePlay.ActionType.ResetCounter:
                 ATFSResetCounter = tick;
                 if (tick != null)
                 {
@@ -805,7 +805,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ATFPResetCounter = null;
                 }
                 break;
-            case BLGamePlay.DisplayBubles:
+            case (int)BLGamePlay.ActionType.DisplayBubles:
                 ATFSDisplayBubles = tick;
                 if (tick != null)
                 {
@@ -818,7 +818,7 @@ public partial class BTGamePlayC2T2 : Tree
                 break;
             // Decorator tick slots are D-prefixed and follow the same three-slot clearing rule as
             // the actions.
-            case BLGamePlay.IsLastNumberNotCounted:
+            case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
                 DTFSIsLastNumberNotCounted = tick;
                 if (tick != null)
                 {
@@ -829,7 +829,7 @@ public partial class BTGamePlayC2T2 : Tree
                     DTFPIsLastNumberNotCounted = null;
                 }
                 break;
-            case BLGamePlay.IsLevelSuccess:
+            case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
                 DTFSIsLevelSuccess = tick;
                 if (tick != null)
                 {
@@ -862,7 +862,7 @@ public partial class BTGamePlayC2T2 : Tree
         {
             // Example: after a full reset was stored for DisableDragging, this short one replaces
             // it and empties the full and "P" slots.
-            case BLGamePlay.DisableDragging:
+            case (int)BLGamePlay.ActionType.DisableDragging:
                 ARFSDisableDragging = reset;
                 if (reset != null)
                 {
@@ -873,7 +873,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisableDragging = null;
                 }
                 break;
-            case BLGamePlay.PlaySound:
+            case (int)BLGamePlay.ActionType.PlaySound:
                 ARFSPlaySound = reset;
                 if (reset != null)
                 {
@@ -884,7 +884,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPPlaySound = null;
                 }
                 break;
-            case BLGamePlay.PlayInstruction:
+            case (int)BLGamePlay.ActionType.PlayInstruction:
                 ARFSPlayInstruction = reset;
                 if (reset != null)
                 {
@@ -895,7 +895,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPPlayInstruction = null;
                 }
                 break;
-            case BLGamePlay.StopInstruction:
+            case (int)BLGamePlay.ActionType.StopInstruction:
                 ARFSStopInstruction = reset;
                 if (reset != null)
                 {
@@ -906,7 +906,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPStopInstruction = null;
                 }
                 break;
-            case BLGamePlay.EndLevel:
+            case (int)BLGamePlay.ActionType.EndLevel:
                 ARFSEndLevel = reset;
                 if (reset != null)
                 {
@@ -917,7 +917,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEndLevel = null;
                 }
                 break;
-            case BLGamePlay.ConsumeDropSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
                 ARFSConsumeDropSuccess = reset;
                 if (reset != null)
                 {
@@ -928,7 +928,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPConsumeDropSuccess = null;
                 }
                 break;
-            case BLGamePlay.DisableTouch:
+            case (int)BLGamePlay.ActionType.DisableTouch:
                 ARFSDisableTouch = reset;
                 if (reset != null)
                 {
@@ -939,7 +939,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisableTouch = null;
                 }
                 break;
-            case BLGamePlay.MoveAndFocus:
+            case (int)BLGamePlay.ActionType.MoveAndFocus:
                 ARFSMoveAndFocus = reset;
                 if (reset != null)
                 {
@@ -950,7 +950,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPMoveAndFocus = null;
                 }
                 break;
-            case BLGamePlay.ChooseNumber:
+            case (int)BLGamePlay.ActionType.ChooseNumber:
                 ARFSChooseNumber = reset;
                 if (reset != null)
                 {
@@ -961,7 +961,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPChooseNumber = null;
                 }
                 break;
-            case BLGamePlay.ActivatePiece:
+            case (int)BLGamePlay.ActionType.ActivatePiece:
                 ARFSActivatePiece = reset;
                 if (reset != null)
                 {
@@ -972,7 +972,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPActivatePiece = null;
                 }
                 break;
-            case BLGamePlay.ConsumeTouchSuccess:
+            case (int)BLGamePlay.ActionType.ConsumeTouchSuccess:
                 ARFSConsumeTouchSuccess = reset;
                 if (reset != null)
                 {
@@ -983,7 +983,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPConsumeTouchSuccess = null;
                 }
                 break;
-            case BLGamePlay.FocusNumber:
+            case (int)BLGamePlay.ActionType.FocusNumber:
                 ARFSFocusNumber = reset;
                 if (reset != null)
                 {
@@ -995,7 +995,7 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DesactivatePiece. Each has its own reset slots.
-            case BLGamePlay.DisactivatePiece:
+            case (int)BLGamePlay.ActionType.DisactivatePiece:
                 ARFSDisactivatePiece = reset;
                 if (reset != null)
                 {
@@ -1006,7 +1006,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDisactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.MixPieces:
+            case (int)BLGamePlay.ActionType.MixPieces:
                 ARFSMixPieces = reset;
                 if (reset != null)
                 {
@@ -1017,7 +1017,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPMixPieces = null;
                 }
                 break;
-            case BLGamePlay.ChooseReceptor:
+            case (int)BLGamePlay.ActionType.ChooseReceptor:
                 ARFSChooseReceptor = reset;
                 if (reset != null)
                 {
@@ -1028,7 +1028,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPChooseReceptor = null;
                 }
                 break;
-            case BLGamePlay.FitReceptor:
+            case (int)BLGamePlay.ActionType.FitReceptor:
                 ARFSFitReceptor = reset;
                 if (reset != null)
                 {
@@ -1039,7 +1039,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPFitReceptor = null;
                 }
                 break;
-            case BLGamePlay.DisableReceptor:
+            case (int)BLGamePlay.ActionType.DisableReceptor:
                 ARFSDisableReceptor = reset;
                 if (reset != null)
                 {
@@ -1051,7 +1051,7 @@ public partial class BTGamePlayC2T2 : Tree
                 }
                 break;
             // Separate ID from DisactivatePiece. Each has its own reset slots.
-            case BLGamePlay.DesactivatePiece:
+            case (int)BLGamePlay.ActionType.DesactivatePiece:
                 ARFSDesactivatePiece = reset;
                 if (reset != null)
                 {
@@ -1062,7 +1062,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPDesactivatePiece = null;
                 }
                 break;
-            case BLGamePlay.EnableDragging:
+            case (int)BLGamePlay.ActionType.EnableDragging:
                 ARFSEnableDragging = reset;
                 if (reset != null)
                 {
@@ -1073,7 +1073,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEnableDragging = null;
                 }
                 break;
-            case BLGamePlay.RestoreInitialPosition:
+            case (int)BLGamePlay.ActionType.RestoreInitialPosition:
                 ARFSRestoreInitialPosition = reset;
                 if (reset != null)
                 {
@@ -1084,7 +1084,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPRestoreInitialPosition = null;
                 }
                 break;
-            case BLGamePlay.ResetLevel:
+            case (int)BLGamePlay.ActionType.ResetLevel:
                 ARFSResetLevel = reset;
                 if (reset != null)
                 {
@@ -1095,7 +1095,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPResetLevel = null;
                 }
                 break;
-            case BLGamePlay.EnableTouch:
+            case (int)BLGamePlay.ActionType.EnableTouch:
                 ARFSEnableTouch = reset;
                 if (reset != null)
                 {
@@ -1106,7 +1106,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPEnableTouch = null;
                 }
                 break;
-            case BLGamePlay.ResetCounter:
+            case (int)BLGamePlay.ActionType.ResetCounter:
                 ARFSResetCounter = reset;
                 if (reset != null)
                 {
@@ -1117,7 +1117,7 @@ public partial class BTGamePlayC2T2 : Tree
                     ARFPResetCounter = null;
                 }
                 break;
-            case BLGamePlay.DisplayBubles:
+            case (int)BLGamePlay.ActionType.DisplayBubles:
                 ARFSDisplayBubles = reset;
                 if (reset != null)
                 {
@@ -1130,7 +1130,7 @@ public partial class BTGamePlayC2T2 : Tree
                 break;
             // Decorator reset slots are D-prefixed. A non-null short handler clears the plain and
             // "P" decorator slots.
-            case BLGamePlay.IsLastNumberNotCounted:
+            case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
                 DRFSIsLastNumberNotCounted = reset;
                 if (reset != null)
                 {
@@ -1141,7 +1141,7 @@ public partial class BTGamePlayC2T2 : Tree
                     DRFPIsLastNumberNotCounted = null;
                 }
                 break;
-            case BLGamePlay.IsLevelSuccess:
+            case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
                 DRFSIsLevelSuccess = reset;
                 if (reset != null)
                 {

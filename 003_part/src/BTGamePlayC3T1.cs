@@ -10,33 +10,6 @@ using IAgent = Behave.Runtime.IAgent;
 using Resources = Behave.Runtime.Resources;
 using Core = Behave.Runtime.Core;
 using Tree = Behave.Runtime.Tree;
-using Selector = Behave.Runtime.Selector;
-using Sequence = Behave.Runtime.Sequence;
-using Parallel = Behave.Runtime.Parallel;
-using IfElse = Behave.Runtime.IfElse;
-using Condition = Behave.Runtime.Condition;
-using GuardCond = Behave.Runtime.GuardCond;
-using Entry = Behave.Runtime.Entry;
-using Not = Behave.Runtime.Not;
-using Filter = Behave.Runtime.Filter;
-using While = Behave.Runtime.While;
-using UntilFail = Behave.Runtime.UntilFail;
-using Service = Behave.Runtime.Service;
-using Once = Behave.Runtime.Once;
-using Random = Behave.Runtime.Random;
-using WeightedRandom = Behave.Runtime.WeightedRandom;
-using RandomSelector = Behave.Runtime.RandomSelector;
-using RandomSequence = Behave.Runtime.RandomSequence;
-using RandomLoop = Behave.Runtime.RandomLoop;
-using RandomWait = Behave.Runtime.RandomWait;
-using Repeat = Behave.Runtime.Repeat;
-using RepeatForever = Behave.Runtime.RepeatForever;
-using Log = Behave.Runtime.Log;
-using Wait = Behave.Runtime.Wait;
-using WaitForSeconds = Behave.Runtime.WaitForSeconds;
-using WaitUntilStopped = Behave.Runtime.WaitUntilStopped;
-using Breakpoint = Behave.Runtime.Breakpoint;
-using Yield = Behave.Runtime.Yield;
 
 public class BTGamePlayC3T1 : Tree {
 	

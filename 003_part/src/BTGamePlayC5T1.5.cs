@@ -1,11 +1,4 @@
 using Behave.Runtime;
-using Action = Behave.Runtime.Action;
-using Condition = Behave.Runtime.Condition;
-using Composite = Behave.Runtime.Composite;
-using Service = Behave.Runtime.Service;
-using Selector = Behave.Runtime.Selector;
-using Sequence = Behave.Runtime.Sequence;
-using Root = Behave.Runtime.Root;
 using Tree = Behave.Runtime.Tree;
 
 public partial class BTGamePlayC5T1 : Tree

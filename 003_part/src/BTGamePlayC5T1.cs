@@ -7,7 +7,7 @@ public partial class BTGamePlayC5T1 : Tree
 {
 
     /// <summary>
-    /// Holds BLGamePlay.Time from the start of the most recent Tick; it is written on every tick
+    /// Holds Behave.Runtime.Resources.Time from the start of the most recent Tick; it is written on every tick
     /// and never read inside this class.
     /// </summary>
     float lastTickTime ;
@@ -827,7 +827,7 @@ public partial class BTGamePlayC5T1 : Tree
 
         lastTickTime =
 
-            BLGamePlay.Time;
+            Behave.Runtime.Resources.Time;
 
         BehaveResult _ = Tick0(agent, sender, data);
 

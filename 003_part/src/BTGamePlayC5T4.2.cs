@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime;
 public partial class BTGamePlayC5T4 : Tree
 {
   /// <summary>

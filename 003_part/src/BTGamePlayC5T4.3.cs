@@ -1,4 +1,3 @@
-using UnityEngine;
 
 public partial class BTGamePlayC5T4 : Behave.Runtime.Tree {
 	/// <summary>

@@ -13,7 +13,7 @@ public partial class BTGamePlayC5T4 : Tree
 	{
 		switch (id)
 		{
-			case BLGamePlay.PlaySound:
+			case (int)BLGamePlay.ActionType.PlaySound:
 			ATFSPlaySound = tick;
 			// A non-null handler clears the other two tick forms for this id, so at most one form
 			// stays set. A null handler clears only the Short form and leaves any other registered
@@ -29,7 +29,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeSkipDemo:
+			case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			ATFSConsumeSkipDemo = tick;
 			if(tick != null)
 			{
@@ -41,7 +41,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.StopPlayingSound:
+			case (int)BLGamePlay.ActionType.StopPlayingSound:
 			ATFSStopPlayingSound = tick;
 			if(tick != null)
 			{
@@ -53,7 +53,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndDemo:
+			case (int)BLGamePlay.ActionType.EndDemo:
 			ATFSEndDemo = tick;
 			if(tick != null)
 			{
@@ -65,7 +65,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.BeginDemo:
+			case (int)BLGamePlay.ActionType.BeginDemo:
 			ATFSBeginDemo = tick;
 			if(tick != null)
 			{
@@ -77,7 +77,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseRandomNumber:
+			case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			ATFSChooseRandomNumber = tick;
 			if(tick != null)
 			{
@@ -89,7 +89,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Slide:
+			case (int)BLGamePlay.ActionType.Slide:
 			ATFSSlide = tick;
 			if(tick != null)
 			{
@@ -101,7 +101,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Hide:
+			case (int)BLGamePlay.ActionType.Hide:
 			ATFSHide = tick;
 			if(tick != null)
 			{
@@ -113,7 +113,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ShowOn:
+			case (int)BLGamePlay.ActionType.ShowOn:
 			ATFSShowOn = tick;
 			if(tick != null)
 			{
@@ -125,7 +125,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndLevel:
+			case (int)BLGamePlay.ActionType.EndLevel:
 			ATFSEndLevel = tick;
 			if(tick != null)
 			{
@@ -137,7 +137,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Display:
+			case (int)BLGamePlay.ActionType.Display:
 			ATFSDisplay = tick;
 			if(tick != null)
 			{
@@ -149,7 +149,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.LoadResource:
+			case (int)BLGamePlay.ActionType.LoadResource:
 			ATFSLoadResource = tick;
 			if(tick != null)
 			{
@@ -161,7 +161,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.RestoreInitialPosition:
+			case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			ATFSRestoreInitialPosition = tick;
 			if(tick != null)
 			{
@@ -173,7 +173,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseReceptor:
+			case (int)BLGamePlay.ActionType.ChooseReceptor:
 			ATFSChooseReceptor = tick;
 			if(tick != null)
 			{
@@ -185,7 +185,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.FitReceptor:
+			case (int)BLGamePlay.ActionType.FitReceptor:
 			ATFSFitReceptor = tick;
 			if(tick != null)
 			{
@@ -197,7 +197,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeDropSuccess:
+			case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
 			ATFSConsumeDropSuccess = tick;
 			if(tick != null)
 			{
@@ -213,7 +213,7 @@ public partial class BTGamePlayC5T4 : Tree
 			// three-way exclusion applies, but between the DTF, DTFS and DTFP fields. A new id
 			// must be routed to the matching prefix family, or the clearing will reach the wrong
 			// group.
-			case BLGamePlay.IsLastNumberNotCounted:
+			case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
 			DTFSIsLastNumberNotCounted = tick;
 			if(tick != null)
 			{
@@ -225,7 +225,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.IsLevelSuccess:
+			case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
 			DTFSIsLevelSuccess = tick;
 			if(tick != null)
 			{
@@ -237,7 +237,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EnableDragging:
+			case (int)BLGamePlay.ActionType.EnableDragging:
 			ATFSEnableDragging = tick;
 			if(tick != null)
 			{
@@ -249,7 +249,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseNumber:
+			case (int)BLGamePlay.ActionType.ChooseNumber:
 			ATFSChooseNumber = tick;
 			if(tick != null)
 			{
@@ -261,7 +261,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ResetLevel:
+			case (int)BLGamePlay.ActionType.ResetLevel:
 			ATFSResetLevel = tick;
 			if(tick != null)
 			{
@@ -291,7 +291,7 @@ public partial class BTGamePlayC5T4 : Tree
 	{
 		switch (id)
 		{
-			case BLGamePlay.PlaySound:
+			case (int)BLGamePlay.ActionType.PlaySound:
 			ARFSPlaySound = reset;
 			// As with tick, only a non-null reset clears the plain and Property reset forms for
 			// this id. Assigning null removes just the Short reset.
@@ -305,7 +305,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeSkipDemo:
+			case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			ARFSConsumeSkipDemo = reset;
 			if(reset != null)
 			{
@@ -317,7 +317,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.StopPlayingSound:
+			case (int)BLGamePlay.ActionType.StopPlayingSound:
 			ARFSStopPlayingSound = reset;
 			if(reset != null)
 			{
@@ -329,7 +329,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndDemo:
+			case (int)BLGamePlay.ActionType.EndDemo:
 			ARFSEndDemo = reset;
 			if(reset != null)
 			{
@@ -341,7 +341,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.BeginDemo:
+			case (int)BLGamePlay.ActionType.BeginDemo:
 			ARFSBeginDemo = reset;
 			if(reset != null)
 			{
@@ -353,7 +353,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseRandomNumber:
+			case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			ARFSChooseRandomNumber = reset;
 			if(reset != null)
 			{
@@ -365,7 +365,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Slide:
+			case (int)BLGamePlay.ActionType.Slide:
 			ARFSSlide = reset;
 			if(reset != null)
 			{
@@ -377,7 +377,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Hide:
+			case (int)BLGamePlay.ActionType.Hide:
 			ARFSHide = reset;
 			if(reset != null)
 			{
@@ -389,7 +389,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ShowOn:
+			case (int)BLGamePlay.ActionType.ShowOn:
 			ARFSShowOn = reset;
 			if(reset != null)
 			{
@@ -401,7 +401,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndLevel:
+			case (int)BLGamePlay.ActionType.EndLevel:
 			ARFSEndLevel = reset;
 			if(reset != null)
 			{
@@ -413,7 +413,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Display:
+			case (int)BLGamePlay.ActionType.Display:
 			ARFSDisplay = reset;
 			if(reset != null)
 			{
@@ -425,7 +425,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.LoadResource:
+			case (int)BLGamePlay.ActionType.LoadResource:
 			ARFSLoadResource = reset;
 			if(reset != null)
 			{
@@ -437,7 +437,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.RestoreInitialPosition:
+			case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			ARFSRestoreInitialPosition = reset;
 			if(reset != null)
 			{
@@ -449,7 +449,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseReceptor:
+			case (int)BLGamePlay.ActionType.ChooseReceptor:
 			ARFSChooseReceptor = reset;
 			if(reset != null)
 			{
@@ -461,7 +461,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.FitReceptor:
+			case (int)BLGamePlay.ActionType.FitReceptor:
 			ARFSFitReceptor = reset;
 			if(reset != null)
 			{
@@ -473,7 +473,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeDropSuccess:
+			case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
 			ARFSConsumeDropSuccess = reset;
 			if(reset != null)
 			{
@@ -487,7 +487,7 @@ public partial class BTGamePlayC5T4 : Tree
 			
 			// This id and IsLevelSuccess use the DRF-prefixed reset fields, matching the DTF tick
 			// fields used for the same ids.
-			case BLGamePlay.IsLastNumberNotCounted:
+			case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
 			DRFSIsLastNumberNotCounted = reset;
 			if(reset != null)
 			{
@@ -499,7 +499,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.IsLevelSuccess:
+			case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
 			DRFSIsLevelSuccess = reset;
 			if(reset != null)
 			{
@@ -511,7 +511,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EnableDragging:
+			case (int)BLGamePlay.ActionType.EnableDragging:
 			ARFSEnableDragging = reset;
 			if(reset != null)
 			{
@@ -523,7 +523,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseNumber:
+			case (int)BLGamePlay.ActionType.ChooseNumber:
 			ARFSChooseNumber = reset;
 			if(reset != null)
 			{
@@ -535,7 +535,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ResetLevel:
+			case (int)BLGamePlay.ActionType.ResetLevel:
 			ARFSResetLevel = reset;
 			if(reset != null)
 			{
@@ -565,7 +565,7 @@ public partial class BTGamePlayC5T4 : Tree
 	{
 		switch (id)
 		{
-			case BLGamePlay.PlaySound:
+			case (int)BLGamePlay.ActionType.PlaySound:
 			// The assignment happens before the clears. The cleared fields are different ones, so
 			// this field keeps the new value whatever the two checks below do.
 			ATFPPlaySound = tick;
@@ -579,7 +579,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeSkipDemo:
+			case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			ATFPConsumeSkipDemo = tick;
 			if(tick != null)
 			{
@@ -591,7 +591,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.StopPlayingSound:
+			case (int)BLGamePlay.ActionType.StopPlayingSound:
 			ATFPStopPlayingSound = tick;
 			if(tick != null)
 			{
@@ -603,7 +603,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndDemo:
+			case (int)BLGamePlay.ActionType.EndDemo:
 			ATFPEndDemo = tick;
 			if(tick != null)
 			{
@@ -615,7 +615,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.BeginDemo:
+			case (int)BLGamePlay.ActionType.BeginDemo:
 			ATFPBeginDemo = tick;
 			if(tick != null)
 			{
@@ -627,7 +627,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseRandomNumber:
+			case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			ATFPChooseRandomNumber = tick;
 			if(tick != null)
 			{
@@ -639,7 +639,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Slide:
+			case (int)BLGamePlay.ActionType.Slide:
 			ATFPSlide = tick;
 			if(tick != null)
 			{
@@ -651,7 +651,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Hide:
+			case (int)BLGamePlay.ActionType.Hide:
 			ATFPHide = tick;
 			if(tick != null)
 			{
@@ -663,7 +663,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ShowOn:
+			case (int)BLGamePlay.ActionType.ShowOn:
 			ATFPShowOn = tick;
 			if(tick != null)
 			{
@@ -675,7 +675,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndLevel:
+			case (int)BLGamePlay.ActionType.EndLevel:
 			ATFPEndLevel = tick;
 			if(tick != null)
 			{
@@ -687,7 +687,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Display:
+			case (int)BLGamePlay.ActionType.Display:
 			ATFPDisplay = tick;
 			if(tick != null)
 			{
@@ -699,7 +699,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.LoadResource:
+			case (int)BLGamePlay.ActionType.LoadResource:
 			ATFPLoadResource = tick;
 			if(tick != null)
 			{
@@ -711,7 +711,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.RestoreInitialPosition:
+			case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			ATFPRestoreInitialPosition = tick;
 			if(tick != null)
 			{
@@ -723,7 +723,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseReceptor:
+			case (int)BLGamePlay.ActionType.ChooseReceptor:
 			ATFPChooseReceptor = tick;
 			if(tick != null)
 			{
@@ -735,7 +735,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.FitReceptor:
+			case (int)BLGamePlay.ActionType.FitReceptor:
 			ATFPFitReceptor = tick;
 			if(tick != null)
 			{
@@ -747,7 +747,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeDropSuccess:
+			case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
 			ATFPConsumeDropSuccess = tick;
 			if(tick != null)
 			{
@@ -761,7 +761,7 @@ public partial class BTGamePlayC5T4 : Tree
 			
 			// This uses the decorator tick fields, like the Short overload, so both overloads keep
 			// the same field family for this id.
-			case BLGamePlay.IsLastNumberNotCounted:
+			case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
 			DTFPIsLastNumberNotCounted = tick;
 			if(tick != null)
 			{
@@ -773,7 +773,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.IsLevelSuccess:
+			case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
 			DTFPIsLevelSuccess = tick;
 			if(tick != null)
 			{
@@ -785,7 +785,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EnableDragging:
+			case (int)BLGamePlay.ActionType.EnableDragging:
 			ATFPEnableDragging = tick;
 			if(tick != null)
 			{
@@ -797,7 +797,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseNumber:
+			case (int)BLGamePlay.ActionType.ChooseNumber:
 			ATFPChooseNumber = tick;
 			if(tick != null)
 			{
@@ -809,7 +809,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ResetLevel:
+			case (int)BLGamePlay.ActionType.ResetLevel:
 			ATFPResetLevel = tick;
 			if(tick != null)
 			{
@@ -837,7 +837,7 @@ public partial class BTGamePlayC5T4 : Tree
 	{
 		switch (id)
 		{
-			case BLGamePlay.PlaySound:
+			case (int)BLGamePlay.ActionType.PlaySound:
 			ARFPPlaySound = reset;
 			if(reset != null)
 			{
@@ -849,7 +849,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeSkipDemo:
+			case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			ARFPConsumeSkipDemo = reset;
 			if(reset != null)
 			{
@@ -861,7 +861,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.StopPlayingSound:
+			case (int)BLGamePlay.ActionType.StopPlayingSound:
 			ARFPStopPlayingSound = reset;
 			if(reset != null)
 			{
@@ -873,7 +873,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndDemo:
+			case (int)BLGamePlay.ActionType.EndDemo:
 			ARFPEndDemo = reset;
 			if(reset != null)
 			{
@@ -885,7 +885,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.BeginDemo:
+			case (int)BLGamePlay.ActionType.BeginDemo:
 			ARFPBeginDemo = reset;
 			if(reset != null)
 			{
@@ -897,7 +897,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseRandomNumber:
+			case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			ARFPChooseRandomNumber = reset;
 			if(reset != null)
 			{
@@ -909,7 +909,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Slide:
+			case (int)BLGamePlay.ActionType.Slide:
 			ARFPSlide = reset;
 			if(reset != null)
 			{
@@ -921,7 +921,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Hide:
+			case (int)BLGamePlay.ActionType.Hide:
 			ARFPHide = reset;
 			if(reset != null)
 			{
@@ -933,7 +933,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ShowOn:
+			case (int)BLGamePlay.ActionType.ShowOn:
 			ARFPShowOn = reset;
 			if(reset != null)
 			{
@@ -945,7 +945,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EndLevel:
+			case (int)BLGamePlay.ActionType.EndLevel:
 			ARFPEndLevel = reset;
 			if(reset != null)
 			{
@@ -957,7 +957,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.Display:
+			case (int)BLGamePlay.ActionType.Display:
 			ARFPDisplay = reset;
 			if(reset != null)
 			{
@@ -969,7 +969,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.LoadResource:
+			case (int)BLGamePlay.ActionType.LoadResource:
 			ARFPLoadResource = reset;
 			if(reset != null)
 			{
@@ -981,7 +981,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.RestoreInitialPosition:
+			case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			ARFPRestoreInitialPosition = reset;
 			if(reset != null)
 			{
@@ -993,7 +993,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseReceptor:
+			case (int)BLGamePlay.ActionType.ChooseReceptor:
 			ARFPChooseReceptor = reset;
 			if(reset != null)
 			{
@@ -1005,7 +1005,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.FitReceptor:
+			case (int)BLGamePlay.ActionType.FitReceptor:
 			ARFPFitReceptor = reset;
 			if(reset != null)
 			{
@@ -1017,7 +1017,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ConsumeDropSuccess:
+			case (int)BLGamePlay.ActionType.ConsumeDropSuccess:
 			ARFPConsumeDropSuccess = reset;
 			if(reset != null)
 			{
@@ -1031,7 +1031,7 @@ public partial class BTGamePlayC5T4 : Tree
 			
 			// This uses the decorator reset fields, so the exclusion here is among DRF, DRFS and
 			// DRFP.
-			case BLGamePlay.IsLastNumberNotCounted:
+			case (int)BLGamePlay.DecoratorType.IsLastNumberNotCounted:
 			DRFPIsLastNumberNotCounted = reset;
 			if(reset != null)
 			{
@@ -1043,7 +1043,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.IsLevelSuccess:
+			case (int)BLGamePlay.DecoratorType.IsLevelSuccess:
 			DRFPIsLevelSuccess = reset;
 			if(reset != null)
 			{
@@ -1055,7 +1055,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.EnableDragging:
+			case (int)BLGamePlay.ActionType.EnableDragging:
 			ARFPEnableDragging = reset;
 			if(reset != null)
 			{
@@ -1067,7 +1067,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ChooseNumber:
+			case (int)BLGamePlay.ActionType.ChooseNumber:
 			ARFPChooseNumber = reset;
 			if(reset != null)
 			{
@@ -1079,7 +1079,7 @@ public partial class BTGamePlayC5T4 : Tree
 			}
 		break;
 			
-			case BLGamePlay.ResetLevel:
+			case (int)BLGamePlay.ActionType.ResetLevel:
 			ARFPResetLevel = reset;
 			if(reset != null)
 			{

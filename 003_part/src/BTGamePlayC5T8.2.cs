@@ -1,4 +1,3 @@
-using Behave.Runtime;
 
 public partial class BTGamePlayC5T8 : Behave.Runtime.Tree
 {

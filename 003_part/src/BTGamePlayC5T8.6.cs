@@ -1,5 +1,5 @@
 using Behave.Runtime;
-using BLGamePlay;
+using static BLGamePlay;
 
 public partial class BTGamePlayC5T8 : Tree {
 

@@ -1,4 +1,3 @@
-using System;
 using Behave.Runtime;
 
 public partial class BTGamePlayC5T8 : Tree {

@@ -164,7 +164,7 @@ public class BTGamePlayC5T9 : Tree
 		// form. The first one that is bound handles the action, and the others are not called.
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			if ( init )
 			{
 				if ( tickAIFPlaySound != null )
@@ -201,7 +201,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			if ( init )
 			{
 				if ( tickAIFConsumeSkipDemo != null )
@@ -236,7 +236,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			if ( init )
 			{
 				if ( tickAIFStopPlayingSound != null )
@@ -271,7 +271,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			if ( init )
 			{
 				if ( tickAIFEndDemo != null )
@@ -306,7 +306,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			if ( init )
 			{
 				if ( tickAIFBeginDemo != null )
@@ -341,7 +341,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			if ( init )
 			{
 				if ( tickAIFRestoreInitialPosition != null )
@@ -376,7 +376,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			if ( init )
 			{
 				if ( tickAIFChooseRandomNumber != null )
@@ -411,7 +411,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			if ( init )
 			{
 				if ( tickAIFSlide != null )
@@ -446,7 +446,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			if ( init )
 			{
 				if ( tickAIFHide != null )
@@ -481,7 +481,7 @@ public class BTGamePlayC5T9 : Tree
 				return result;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			if ( init )
 			{
 				if ( tickAIFShowOn != null )
@@ -533,7 +533,7 @@ public class BTGamePlayC5T9 : Tree
 		
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			if ( resetARFPlaySound != null )
 			{
 				resetARFPlaySound( sender, stringParameter, floatParameter, agent, data );
@@ -557,7 +557,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			if ( resetARFConsumeSkipDemo != null )
 			{
 				resetARFConsumeSkipDemo( sender, stringParameter, floatParameter, agent, data );
@@ -579,7 +579,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			if ( resetARFStopPlayingSound != null )
 			{
 				resetARFStopPlayingSound( sender, stringParameter, floatParameter, agent, data );
@@ -601,7 +601,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			if ( resetARFEndDemo != null )
 			{
 				resetARFEndDemo( sender, stringParameter, floatParameter, agent, data );
@@ -623,7 +623,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			if ( resetARFBeginDemo != null )
 			{
 				resetARFBeginDemo( sender, stringParameter, floatParameter, agent, data );
@@ -645,7 +645,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			if ( resetARFRestoreInitialPosition != null )
 			{
 				resetARFRestoreInitialPosition( sender, stringParameter, floatParameter, agent, data );
@@ -667,7 +667,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			if ( resetARFChooseRandomNumber != null )
 			{
 				resetARFChooseRandomNumber( sender, stringParameter, floatParameter, agent, data );
@@ -689,7 +689,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			if ( resetARFSlide != null )
 			{
 				resetARFSlide( sender, stringParameter, floatParameter, agent, data );
@@ -711,7 +711,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			if ( resetARFHide != null )
 			{
 				resetARFHide( sender, stringParameter, floatParameter, agent, data );
@@ -733,7 +733,7 @@ public class BTGamePlayC5T9 : Tree
 				return;
 			}
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			if ( resetARFShowOn != null )
 			{
 				resetARFShowOn( sender, stringParameter, floatParameter, agent, data );
@@ -766,45 +766,45 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			tickAIFPlaySound = init;
 			// Registering a non-null delegate clears the other forms for the same id, which keeps
 			// at most one bound. Passing null clears only this form.
 			if ( init != null ) tickAIFSPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			tickAIFConsumeSkipDemo = init;
 			if ( init != null ) tickAIFSConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			tickAIFStopPlayingSound = init;
 			if ( init != null ) tickAIFSStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			tickAIFEndDemo = init;
 			if ( init != null ) tickAIFSEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			tickAIFBeginDemo = init;
 			if ( init != null ) tickAIFSBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			tickAIFRestoreInitialPosition = init;
 			if ( init != null ) tickAIFSRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			tickAIFChooseRandomNumber = init;
 			if ( init != null ) tickAIFSChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			tickAIFSlide = init;
 			if ( init != null ) tickAIFSSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			tickAIFHide = init;
 			if ( init != null ) tickAIFSHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			tickAIFShowOn = init;
 			if ( init != null ) tickAIFSShowOn = null;
 			break;
@@ -819,52 +819,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			tickATFPlaySound = tick;
 			if ( tick != null ) tickATFSPlaySound = null;
 			if ( tick != null ) tickATFPPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			tickATFConsumeSkipDemo = tick;
 			if ( tick != null ) tickATFSConsumeSkipDemo = null;
 			if ( tick != null ) tickATFPConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			tickATFStopPlayingSound = tick;
 			if ( tick != null ) tickATFSStopPlayingSound = null;
 			if ( tick != null ) tickATFPStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			tickATFEndDemo = tick;
 			if ( tick != null ) tickATFSEndDemo = null;
 			if ( tick != null ) tickATFPEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			tickATFBeginDemo = tick;
 			if ( tick != null ) tickATFSBeginDemo = null;
 			if ( tick != null ) tickATFPBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			tickATFRestoreInitialPosition = tick;
 			if ( tick != null ) tickATFSRestoreInitialPosition = null;
 			if ( tick != null ) tickATFPRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			tickATFChooseRandomNumber = tick;
 			if ( tick != null ) tickATFSChooseRandomNumber = null;
 			if ( tick != null ) tickATFPChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			tickATFSlide = tick;
 			if ( tick != null ) tickATFSSlide = null;
 			if ( tick != null ) tickATFPSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			tickATFHide = tick;
 			if ( tick != null ) tickATFSHide = null;
 			if ( tick != null ) tickATFPHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			tickATFShowOn = tick;
 			if ( tick != null ) tickATFSShowOn = null;
 			if ( tick != null ) tickATFPShowOn = null;
@@ -878,52 +878,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			resetARFPlaySound = reset;
 			if ( reset != null ) resetARFSPlaySound = null;
 			if ( reset != null ) resetARFPPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			resetARFConsumeSkipDemo = reset;
 			if ( reset != null ) resetARFSConsumeSkipDemo = null;
 			if ( reset != null ) resetARFPConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			resetARFStopPlayingSound = reset;
 			if ( reset != null ) resetARFSStopPlayingSound = null;
 			if ( reset != null ) resetARFPStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			resetARFEndDemo = reset;
 			if ( reset != null ) resetARFSEndDemo = null;
 			if ( reset != null ) resetARFPEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			resetARFBeginDemo = reset;
 			if ( reset != null ) resetARFSBeginDemo = null;
 			if ( reset != null ) resetARFPBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			resetARFRestoreInitialPosition = reset;
 			if ( reset != null ) resetARFSRestoreInitialPosition = null;
 			if ( reset != null ) resetARFPRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			resetARFChooseRandomNumber = reset;
 			if ( reset != null ) resetARFSChooseRandomNumber = null;
 			if ( reset != null ) resetARFPChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			resetARFSlide = reset;
 			if ( reset != null ) resetARFSSlide = null;
 			if ( reset != null ) resetARFPSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			resetARFHide = reset;
 			if ( reset != null ) resetARFSHide = null;
 			if ( reset != null ) resetARFPHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			resetARFShowOn = reset;
 			if ( reset != null ) resetARFSShowOn = null;
 			if ( reset != null ) resetARFPShowOn = null;
@@ -937,43 +937,43 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			tickAIFSPlaySound = init;
 			if ( init != null ) tickAIFPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			tickAIFSConsumeSkipDemo = init;
 			if ( init != null ) tickAIFConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			tickAIFSStopPlayingSound = init;
 			if ( init != null ) tickAIFStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			tickAIFSEndDemo = init;
 			if ( init != null ) tickAIFEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			tickAIFSBeginDemo = init;
 			if ( init != null ) tickAIFBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			tickAIFSRestoreInitialPosition = init;
 			if ( init != null ) tickAIFRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			tickAIFSChooseRandomNumber = init;
 			if ( init != null ) tickAIFChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			tickAIFSSlide = init;
 			if ( init != null ) tickAIFSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			tickAIFSHide = init;
 			if ( init != null ) tickAIFHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			tickAIFSShowOn = init;
 			if ( init != null ) tickAIFShowOn = null;
 			break;
@@ -986,52 +986,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			tickATFSPlaySound = tick;
 			if ( tick != null ) tickATFPlaySound = null;
 			if ( tick != null ) tickATFPPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			tickATFSConsumeSkipDemo = tick;
 			if ( tick != null ) tickATFConsumeSkipDemo = null;
 			if ( tick != null ) tickATFPConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			tickATFSStopPlayingSound = tick;
 			if ( tick != null ) tickATFStopPlayingSound = null;
 			if ( tick != null ) tickATFPStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			tickATFSEndDemo = tick;
 			if ( tick != null ) tickATFEndDemo = null;
 			if ( tick != null ) tickATFPEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			tickATFSBeginDemo = tick;
 			if ( tick != null ) tickATFBeginDemo = null;
 			if ( tick != null ) tickATFPBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			tickATFSRestoreInitialPosition = tick;
 			if ( tick != null ) tickATFRestoreInitialPosition = null;
 			if ( tick != null ) tickATFPRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			tickATFSChooseRandomNumber = tick;
 			if ( tick != null ) tickATFChooseRandomNumber = null;
 			if ( tick != null ) tickATFPChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			tickATFSSlide = tick;
 			if ( tick != null ) tickATFSlide = null;
 			if ( tick != null ) tickATFPSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			tickATFSHide = tick;
 			if ( tick != null ) tickATFHide = null;
 			if ( tick != null ) tickATFPHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			tickATFSShowOn = tick;
 			if ( tick != null ) tickATFShowOn = null;
 			if ( tick != null ) tickATFPShowOn = null;
@@ -1045,52 +1045,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			resetARFSPlaySound = reset;
 			if ( reset != null ) resetARFPlaySound = null;
 			if ( reset != null ) resetARFPPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			resetARFSConsumeSkipDemo = reset;
 			if ( reset != null ) resetARFConsumeSkipDemo = null;
 			if ( reset != null ) resetARFPConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			resetARFSStopPlayingSound = reset;
 			if ( reset != null ) resetARFStopPlayingSound = null;
 			if ( reset != null ) resetARFPStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			resetARFSEndDemo = reset;
 			if ( reset != null ) resetARFEndDemo = null;
 			if ( reset != null ) resetARFPEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			resetARFSBeginDemo = reset;
 			if ( reset != null ) resetARFBeginDemo = null;
 			if ( reset != null ) resetARFPBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			resetARFSRestoreInitialPosition = reset;
 			if ( reset != null ) resetARFRestoreInitialPosition = null;
 			if ( reset != null ) resetARFPRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			resetARFSChooseRandomNumber = reset;
 			if ( reset != null ) resetARFChooseRandomNumber = null;
 			if ( reset != null ) resetARFPChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			resetARFSSlide = reset;
 			if ( reset != null ) resetARFSlide = null;
 			if ( reset != null ) resetARFPSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			resetARFSHide = reset;
 			if ( reset != null ) resetARFHide = null;
 			if ( reset != null ) resetARFPHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			resetARFSShowOn = reset;
 			if ( reset != null ) resetARFShowOn = null;
 			if ( reset != null ) resetARFPShowOn = null;
@@ -1104,52 +1104,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			tickATFPPlaySound = tick;
 			if ( tick != null ) tickATFPlaySound = null;
 			if ( tick != null ) tickATFSPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			tickATFPConsumeSkipDemo = tick;
 			if ( tick != null ) tickATFConsumeSkipDemo = null;
 			if ( tick != null ) tickATFSConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			tickATFPStopPlayingSound = tick;
 			if ( tick != null ) tickATFStopPlayingSound = null;
 			if ( tick != null ) tickATFSStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			tickATFPEndDemo = tick;
 			if ( tick != null ) tickATFEndDemo = null;
 			if ( tick != null ) tickATFSEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			tickATFPBeginDemo = tick;
 			if ( tick != null ) tickATFBeginDemo = null;
 			if ( tick != null ) tickATFSBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			tickATFPRestoreInitialPosition = tick;
 			if ( tick != null ) tickATFRestoreInitialPosition = null;
 			if ( tick != null ) tickATFSRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			tickATFPChooseRandomNumber = tick;
 			if ( tick != null ) tickATFChooseRandomNumber = null;
 			if ( tick != null ) tickATFSChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			tickATFPSlide = tick;
 			if ( tick != null ) tickATFSlide = null;
 			if ( tick != null ) tickATFSSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			tickATFPHide = tick;
 			if ( tick != null ) tickATFHide = null;
 			if ( tick != null ) tickATFSHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			tickATFPShowOn = tick;
 			if ( tick != null ) tickATFShowOn = null;
 			if ( tick != null ) tickATFSShowOn = null;
@@ -1163,52 +1163,52 @@ public class BTGamePlayC5T9 : Tree
 	{
 		switch ( id )
 		{
-		case (int)BLGamePlay.ActionType.ActionPlaySound:
+		case (int)BLGamePlay.ActionType.PlaySound:
 			resetARFPPlaySound = reset;
 			if ( reset != null ) resetARFPlaySound = null;
 			if ( reset != null ) resetARFSPlaySound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionConsumeSkipDemo:
+		case (int)BLGamePlay.ActionType.ConsumeSkipDemo:
 			resetARFPConsumeSkipDemo = reset;
 			if ( reset != null ) resetARFConsumeSkipDemo = null;
 			if ( reset != null ) resetARFSConsumeSkipDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionStopPlayingSound:
+		case (int)BLGamePlay.ActionType.StopPlayingSound:
 			resetARFPStopPlayingSound = reset;
 			if ( reset != null ) resetARFStopPlayingSound = null;
 			if ( reset != null ) resetARFSStopPlayingSound = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionEndDemo:
+		case (int)BLGamePlay.ActionType.EndDemo:
 			resetARFPEndDemo = reset;
 			if ( reset != null ) resetARFEndDemo = null;
 			if ( reset != null ) resetARFSEndDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionBeginDemo:
+		case (int)BLGamePlay.ActionType.BeginDemo:
 			resetARFPBeginDemo = reset;
 			if ( reset != null ) resetARFBeginDemo = null;
 			if ( reset != null ) resetARFSBeginDemo = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionRestoreInitialPosition:
+		case (int)BLGamePlay.ActionType.RestoreInitialPosition:
 			resetARFPRestoreInitialPosition = reset;
 			if ( reset != null ) resetARFRestoreInitialPosition = null;
 			if ( reset != null ) resetARFSRestoreInitialPosition = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionChooseRandomNumber:
+		case (int)BLGamePlay.ActionType.ChooseRandomNumber:
 			resetARFPChooseRandomNumber = reset;
 			if ( reset != null ) resetARFChooseRandomNumber = null;
 			if ( reset != null ) resetARFSChooseRandomNumber = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionSlide:
+		case (int)BLGamePlay.ActionType.Slide:
 			resetARFPSlide = reset;
 			if ( reset != null ) resetARFSlide = null;
 			if ( reset != null ) resetARFSSlide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionHide:
+		case (int)BLGamePlay.ActionType.Hide:
 			resetARFPHide = reset;
 			if ( reset != null ) resetARFHide = null;
 			if ( reset != null ) resetARFSHide = null;
 			break;
-		case (int)BLGamePlay.ActionType.ActionShowOn:
+		case (int)BLGamePlay.ActionType.ShowOn:
 			resetARFPShowOn = reset;
 			if ( reset != null ) resetARFShowOn = null;
 			if ( reset != null ) resetARFSShowOn = null;
@@ -1317,27 +1317,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionPlaySound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.PlaySound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionPlaySound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.PlaySound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionPlaySound, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.PlaySound, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionPlaySound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.PlaySound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionPlaySound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.PlaySound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionPlaySound, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.PlaySound, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionPlaySound, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.PlaySound, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionPlaySound, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.PlaySound, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				// The flags are cleared before the next action, so a short or property match for
 				// one action does not carry over to the next.
@@ -1422,27 +1422,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ConsumeSkipDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -1525,27 +1525,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.StopPlayingSound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.StopPlayingSound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.StopPlayingSound, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.StopPlayingSound, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.StopPlayingSound, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.StopPlayingSound, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.StopPlayingSound, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionStopPlayingSound, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.StopPlayingSound, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -1628,27 +1628,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionEndDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.EndDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionEndDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.EndDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionEndDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.EndDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionEndDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.EndDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionEndDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.EndDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionEndDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.EndDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionEndDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.EndDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionEndDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.EndDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -1731,27 +1731,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.BeginDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.BeginDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.BeginDemo, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.BeginDemo, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.BeginDemo, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.BeginDemo, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.BeginDemo, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionBeginDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.BeginDemo, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -1834,27 +1834,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.RestoreInitialPosition, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -1937,27 +1937,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionChooseRandomNumber, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ChooseRandomNumber, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -2040,27 +2040,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionSlide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.Slide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionSlide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.Slide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionSlide, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Slide, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionSlide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Slide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionSlide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Slide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionSlide, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Slide, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionSlide, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Slide, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionSlide, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Slide, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -2143,27 +2143,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionHide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.Hide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionHide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.Hide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionHide, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Hide, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionHide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Hide, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionHide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.Hide, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionHide, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Hide, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionHide, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Hide, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionHide, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.Hide, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 				initShort0 = false;
 				tickShort0 = false;
@@ -2246,27 +2246,27 @@ public class BTGamePlayC5T9 : Tree
 				if ( initForward != null )
 				{
 					if ( initShort0 )
-						SetInitForward( (int)BLGamePlay.ActionType.ActionShowOn, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ShowOn, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initForward ));
 					else
-						SetInitForward( (int)BLGamePlay.ActionType.ActionShowOn, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
+						SetInitForward( (int)BLGamePlay.ActionType.ShowOn, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, initForward ));
 				}
 				if ( tickForward != null )
 				{
 					if ( initProp0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionShowOn, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ShowOn, (TickForwardProperty) System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickForward ));
 					else if ( tickShort0 )
-						SetTickForward( (int)BLGamePlay.ActionType.ActionShowOn, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ShowOn, (TickForwardShort) System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickForward ));
 					else
-						SetTickForward( (int)BLGamePlay.ActionType.ActionShowOn, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
+						SetTickForward( (int)BLGamePlay.ActionType.ShowOn, (TickForward) System.Delegate.CreateDelegate( typeof(TickForward), target, tickForward ));
 				}
 				if ( resetForward != null )
 				{
 					if ( resetProp0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionShowOn, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ShowOn, (ResetForwardProperty) System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetForward ));
 					else if ( resetShort0 )
-						SetResetForward( (int)BLGamePlay.ActionType.ActionShowOn, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ShowOn, (ResetForwardShort) System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetForward ));
 					else
-						SetResetForward( (int)BLGamePlay.ActionType.ActionShowOn, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
+						SetResetForward( (int)BLGamePlay.ActionType.ShowOn, (ResetForward) System.Delegate.CreateDelegate( typeof(ResetForward), target, resetForward ));
 				}
 	}
 	
@@ -2298,8 +2298,8 @@ public class BTGamePlayC5T9 : Tree
 		rst0 = true;
 		// The string parameter is handed unchanged to the agent's handler. What it names, and how
 		// it is parsed, is decided on the agent side.
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionChooseRandomNumber, init0, sender, "DraggableBuble", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionChooseRandomNumber;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ChooseRandomNumber, init0, sender, "DraggableBuble", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.ChooseRandomNumber;
 		// The init flag is cleared while the action is Running, so the agent's init callback fires
 		// only on the first tick of each run. It is set again after a finish or a reset.
 		init0 = result != BehaveResult.Running;
@@ -2316,15 +2316,15 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst0 ) return; // already resetted
 		
 		init0 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionChooseRandomNumber, sender, "DraggableBuble", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ChooseRandomNumber, sender, "DraggableBuble", 0.000000f, data );
 		rst0 = false;
 	}
 	
 	BehaveResult Tick1( IAgent agent, Tree sender, object data )
 	{
 		rst1 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionShowOn, init1, sender, "$current_piece,ThinkingBuble", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionShowOn;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ShowOn, init1, sender, "$current_piece,ThinkingBuble", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.ShowOn;
 		init1 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset1( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset1( agent, sender, data ); return BehaveResult.Failure; }
@@ -2336,15 +2336,15 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst1 ) return; // already resetted
 		
 		init1 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionShowOn, sender, "$current_piece,ThinkingBuble", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ShowOn, sender, "$current_piece,ThinkingBuble", 0.000000f, data );
 		rst1 = false;
 	}
 	
 	BehaveResult Tick2( IAgent agent, Tree sender, object data )
 	{
 		rst2 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionPlaySound, init2, sender, "how_many_eat", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionPlaySound;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.PlaySound, init2, sender, "how_many_eat", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.PlaySound;
 		init2 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset2( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset2( agent, sender, data ); return BehaveResult.Failure; }
@@ -2356,7 +2356,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst2 ) return; // already resetted
 		
 		init2 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionPlaySound, sender, "how_many_eat", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.PlaySound, sender, "how_many_eat", 0.000000f, data );
 		rst2 = false;
 	}
 	
@@ -2365,8 +2365,8 @@ public class BTGamePlayC5T9 : Tree
 		rst3 = true;
 		// The tokens beginning with $ in this parameter are left for the agent to resolve. This
 		// tree does no substitution on them.
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionSlide, init3, sender, "BottesPaille$cur_num_val,Mangeoire", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionSlide;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.Slide, init3, sender, "BottesPaille$cur_num_val,Mangeoire", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.Slide;
 		init3 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset3( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset3( agent, sender, data ); return BehaveResult.Failure; }
@@ -2378,7 +2378,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst3 ) return; // already resetted
 		
 		init3 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionSlide, sender, "BottesPaille$cur_num_val,Mangeoire", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.Slide, sender, "BottesPaille$cur_num_val,Mangeoire", 0.000000f, data );
 		rst3 = false;
 	}
 	
@@ -2387,8 +2387,8 @@ public class BTGamePlayC5T9 : Tree
 		rst4 = true;
 		// This is the second PlaySound in the sequence. It shares the ActionPlaySound id with
 		// Tick2 and is told apart only by its string parameter.
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionPlaySound, init4, sender, "horse_eat,$current_number,hayballes", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionPlaySound;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.PlaySound, init4, sender, "horse_eat,$current_number,hayballes", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.PlaySound;
 		init4 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset4( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset4( agent, sender, data ); return BehaveResult.Failure; }
@@ -2400,15 +2400,15 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst4 ) return; // already resetted
 		
 		init4 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionPlaySound, sender, "horse_eat,$current_number,hayballes", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.PlaySound, sender, "horse_eat,$current_number,hayballes", 0.000000f, data );
 		rst4 = false;
 	}
 	
 	BehaveResult Tick5( IAgent agent, Tree sender, object data )
 	{
 		rst5 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionHide, init5, sender, "$current_piece", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionHide;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.Hide, init5, sender, "$current_piece", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.Hide;
 		init5 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset5( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset5( agent, sender, data ); return BehaveResult.Failure; }
@@ -2420,7 +2420,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst5 ) return; // already resetted
 		
 		init5 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionHide, sender, "$current_piece", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.Hide, sender, "$current_piece", 0.000000f, data );
 		rst5 = false;
 	}
 	
@@ -2429,8 +2429,8 @@ public class BTGamePlayC5T9 : Tree
 		rst6 = true;
 		// The same object-name pattern used by the Slide action in Tick3 is used here, so both
 		// actions refer to the same bales.
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, init6, sender, "BottesPaille$cur_num_val", 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionRestoreInitialPosition;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.RestoreInitialPosition, init6, sender, "BottesPaille$cur_num_val", 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.RestoreInitialPosition;
 		init6 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset6( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset6( agent, sender, data ); return BehaveResult.Failure; }
@@ -2442,7 +2442,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst6 ) return; // already resetted
 		
 		init6 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionRestoreInitialPosition, sender, "BottesPaille$cur_num_val", 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.RestoreInitialPosition, sender, "BottesPaille$cur_num_val", 0.000000f, data );
 		rst6 = false;
 	}
 	
@@ -2510,8 +2510,8 @@ public class BTGamePlayC5T9 : Tree
 	BehaveResult Tick8( IAgent agent, Tree sender, object data )
 	{
 		rst8 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionBeginDemo, init8, sender, string.Empty, 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionBeginDemo;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.BeginDemo, init8, sender, string.Empty, 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.BeginDemo;
 		init8 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset8( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset8( agent, sender, data ); return BehaveResult.Failure; }
@@ -2523,7 +2523,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst8 ) return; // already resetted
 		
 		init8 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionBeginDemo, sender, string.Empty, 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.BeginDemo, sender, string.Empty, 0.000000f, data );
 		rst8 = false;
 	}
 	
@@ -2638,8 +2638,8 @@ public class BTGamePlayC5T9 : Tree
 	BehaveResult Tick11( IAgent agent, Tree sender, object data )
 	{
 		rst11 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, init11, sender, string.Empty, 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionConsumeSkipDemo;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ConsumeSkipDemo, init11, sender, string.Empty, 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.ConsumeSkipDemo;
 		init11 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset11( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset11( agent, sender, data ); return BehaveResult.Failure; }
@@ -2651,15 +2651,15 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst11 ) return; // already resetted
 		
 		init11 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionConsumeSkipDemo, sender, string.Empty, 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ConsumeSkipDemo, sender, string.Empty, 0.000000f, data );
 		rst11 = false;
 	}
 	
 	BehaveResult Tick12( IAgent agent, Tree sender, object data )
 	{
 		rst12 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionStopPlayingSound, init12, sender, string.Empty, 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionStopPlayingSound;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.StopPlayingSound, init12, sender, string.Empty, 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.StopPlayingSound;
 		init12 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset12( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset12( agent, sender, data ); return BehaveResult.Failure; }
@@ -2671,7 +2671,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst12 ) return; // already resetted
 		
 		init12 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionStopPlayingSound, sender, string.Empty, 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.StopPlayingSound, sender, string.Empty, 0.000000f, data );
 		rst12 = false;
 	}
 	
@@ -2739,8 +2739,8 @@ public class BTGamePlayC5T9 : Tree
 	BehaveResult Tick14( IAgent agent, Tree sender, object data )
 	{
 		rst14 = true;
-		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.ActionEndDemo, init14, sender, string.Empty, 0.000000f, data );
-		sender.LastTickedAction = (int)BLGamePlay.ActionType.ActionEndDemo;
+		BehaveResult result = sender.TickAgent( agent, (int)BLGamePlay.ActionType.EndDemo, init14, sender, string.Empty, 0.000000f, data );
+		sender.LastTickedAction = (int)BLGamePlay.ActionType.EndDemo;
 		init14 = result != BehaveResult.Running;
 		if ( result == BehaveResult.Success ) { Reset14( agent, sender, data ); return BehaveResult.Success; }
 		if ( result == BehaveResult.Failure ) { Reset14( agent, sender, data ); return BehaveResult.Failure; }
@@ -2752,7 +2752,7 @@ public class BTGamePlayC5T9 : Tree
 		if ( !rst14 ) return; // already resetted
 		
 		init14 = true;
-		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.ActionEndDemo, sender, string.Empty, 0.000000f, data );
+		sender.ResetAgent( agent, (int)BLGamePlay.ActionType.EndDemo, sender, string.Empty, 0.000000f, data );
 		rst14 = false;
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using BLGamePlay = BehaveLoader.GamePlay;
 
 /// <summary>
 /// Behaviour tree for "game7.ChooseBuble". The root is a two-step sequence. It first puts every

@@ -1,9 +1,3 @@
-using UnityEngine;
-using UnityEngine.UI;
-using Behave.Runtime;
-using BTLib;
-using ParadoxNotion;
-using Behave.Runtime.Impl.Monobehavior;
 
 public partial class BTGamePlayC7T2 : Behave.Runtime.Tree {
   /// <summary>

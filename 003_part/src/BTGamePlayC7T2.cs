@@ -1,7 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime;
-using BLGamePlay;
-using UnityEngine;
 
 public partial class BTGamePlayC7T2 : Behave.Runtime.Tree
 {

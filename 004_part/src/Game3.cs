@@ -44,7 +44,7 @@ public class Game3 : Game2, IAgent {
 	// Use this for initialization
 	IEnumerator Start ()
 	{
-		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game3, this);
+		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game3_Main, this);
 		initializeHandler ();
 		
 		

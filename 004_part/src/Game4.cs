@@ -15,7 +15,7 @@ public class Game4 : Game2, IAgent {
 	IEnumerator Start ()
 	{
 
-		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game4, this);
+		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game4_Main, this);
 		initializeHandler ();
 
 		while( Application.isPlaying && m_Main!=null )
@@ -82,7 +82,7 @@ public class Game4 : Game2, IAgent {
 		newNumber.transform.parent = transform;
 
 
-		CommonContextManager.trackEvent ("CREATE_NUMBER", "NUMBER_" + currentNumber);
+		CommonGamePlayBuild.CommonContextManager.trackEvent ("CREATE_NUMBER", "NUMBER_" + currentNumber);
 		return BehaveResult.Success;
 	}
 	
@@ -125,7 +125,7 @@ public class Game4 : Game2, IAgent {
 		drawFailure = false;
 
 
-		CommonContextManager.trackEvent ("DRAW_FAILURE", "NUMBER_" + currentNumber);
+		CommonGamePlayBuild.CommonContextManager.trackEvent ("DRAW_FAILURE", "NUMBER_" + currentNumber);
 
 
 		return BehaveResult.Success;

@@ -11,7 +11,7 @@ public class Game5 : Game3, IAgent {
 	IEnumerator Start ()
 	{
 		
-		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game5, this);
+		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game5_Main, this);
 		initializeHandler ();
 
 		while( Application.isPlaying && m_Main!=null )

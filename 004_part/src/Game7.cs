@@ -10,7 +10,7 @@ public class Game7 :Game5 {
 	// Use this for initialization
 	IEnumerator Start ()
 	{
-		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.Game7, this);
+		m_Main = BLGamePlay.InstantiateTree( BLGamePlay.TreeType.game7_Main, this);
 		initializeHandler ();
 		
 		while( Application.isPlaying && m_Main!=null )

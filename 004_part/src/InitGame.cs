@@ -56,8 +56,8 @@ public class InitGame : MonoBehaviour
 				PlayerPrefs.Save();
 			}
 		}		
-		CommonContextManager.trackLevel("SPLASH_SCREEN");
-		CommonContextManager.trackEvent("START_GAME","START_GAME");
+		CommonGamePlayBuild.CommonContextManager.trackLevel("SPLASH_SCREEN");
+		CommonGamePlayBuild.CommonContextManager.trackEvent("START_GAME","START_GAME");
 		
 	}
 	

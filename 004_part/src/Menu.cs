@@ -4,7 +4,7 @@ using Behave.Runtime;
 using System;
 
 /// <summary>
-/// Runs the ALPHA tree as its agent and supplies the lesson context.
+/// Runs the Menu_Main tree as its agent and supplies the lesson context.
 /// </summary>
 public class Menu : GamePlayManager , IAgent{
 
@@ -24,7 +24,7 @@ public class Menu : GamePlayManager , IAgent{
             Application.Quit();
         }
         initializeHandler();
-        m_Main = BLGamePlay.InstantiateTree(BLGamePlay.TreeType.ALPHA, this);
+        m_Main = BLGamePlay.InstantiateTree(BLGamePlay.TreeType.Menu_Main, this);
         // One tick every 1 / Frequency seconds, so a frequency of 4 ticks every 0.25 s.
         while (Application.isPlaying && (m_Main != null))
         {

@@ -69,7 +69,7 @@ public class Puzzle : GamePlayManager,IAgent
 	}
 
 	protected override int[] getNumberRange(Tree sender){
-		return CommonContextManager.getNumberRange(sender);
+		return CommonGamePlayBuild.CommonContextManager.getNumberRange(sender);
 	}
 
 	//--------------------------------------------------------------------
@@ -172,7 +172,7 @@ public class Puzzle : GamePlayManager,IAgent
 		string[] sch = ch.Split(',');
 
 		// Pieces are looked up by tag, so the context name must equal the tag on the pieces.
-		applyCurrentPuzzleImage(CommonContextManager.getContextName(sender));
+		applyCurrentPuzzleImage(CommonGamePlayBuild.CommonContextManager.getContextName(sender));
 		Destroy(oldTexture);
 		return BehaveResult.Success;
 	}
@@ -355,9 +355,9 @@ public class Puzzle : GamePlayManager,IAgent
 	{
 	}
 	
-	public override CommonContextManager getContext()
+	public override CommonGamePlayBuild.CommonContextManager getContext()
 	{
-		return new CommonContextManager();
+		return new CommonGamePlayBuild.CommonContextManager();
 	}
 	
 	public override string getContextName(Tree sender)

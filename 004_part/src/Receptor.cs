@@ -4,7 +4,7 @@ using Behave.Runtime;
 using System;
 
 /// <summary>
-/// Each object runs its own RECEPTOR tree. Its decorators and actions read and change this object's
+/// Each object runs its own Game1_Receptor tree. Its decorators and actions read and change this object's
 /// PieceController status.
 /// </summary>
 public class Receptor : MonoBehaviour, Behave.Runtime.IAgent {
@@ -21,7 +21,7 @@ public class Receptor : MonoBehaviour, Behave.Runtime.IAgent {
 
         // The tree is built after pieceController is fetched; without a PieceController every
         // handler throws.
-        m_Tree = BLGamePlay.InstantiateTree(BLGamePlay.TreeType.RECEPTOR, this);
+        m_Tree = BLGamePlay.InstantiateTree(BLGamePlay.TreeType.Game1_Receptor, this);
         while (Application.isPlaying && (m_Tree != null))
         {
             yield return new WaitForSeconds(1.0F / m_Tree.Frequency);
