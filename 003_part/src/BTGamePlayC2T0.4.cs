@@ -1,4 +1,3 @@
-using Behave.Runtime;
 
 public partial class BTGamePlayC2T0 : Behave.Runtime.Tree
 {

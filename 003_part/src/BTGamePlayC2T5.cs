@@ -1,6 +1,5 @@
 using System;
 
-using Conditional = System.Diagnostics.ConditionalAttribute;
 
 using Behave.Runtime;
 

@@ -1,5 +1,3 @@
-using System.Reflection;
-using Behave.Runtime;
 
 /// <summary>
 /// Behaviour tree for one tracing round, named "Game4.Tracing". Every node's hooks come from the

@@ -1,4 +1,3 @@
-using Behave.Runtime;
 
 public partial class BTGamePlayC7T2 : Behave.Runtime.Tree
 {
