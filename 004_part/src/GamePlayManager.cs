@@ -313,7 +313,8 @@ public abstract class GamePlayManager : MonoBehaviour {
 
 	/// <summary>
 	/// Waits for one drop, for floatParameter drops (Game5: 10 or 5), or for one drop per number of
-	/// the range with "$current_range_size" (a puzzle's pieces).
+	/// the range with "$current_range_size" (a puzzle's pieces); at least one drop, even while no
+	/// puzzle is loaded.
 	/// </summary>
 	public BehaveResult TickConsumeDropSuccessAction(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
 	{
@@ -322,7 +323,7 @@ public abstract class GamePlayManager : MonoBehaviour {
 			drops = (int)floatParameter;
 		else if (stringParameter == "$current_range_size")
 			drops = getNumberRange(sender).Length;
-		if (dropSuccessCount < drops)
+		if (dropSuccessCount == 0 || dropSuccessCount < drops)
 			return BehaveResult.Running;
 		dropSuccessCount -= drops;
 		consumeCount++;

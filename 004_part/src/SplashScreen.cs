@@ -60,7 +60,7 @@ public class SplashScreen : MonoBehaviour {
 			if(this.animation.isPlaying)
 				return;
 		
-			CommonContextManager.trackLevel("Menu");
+			CommonGamePlayBuild.CommonContextManager.trackLevel("Menu");
 			
 			
 			GameObject.Find("Lulu-idle").GetComponent<MeshRenderer>().enabled = true;

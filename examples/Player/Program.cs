@@ -2,8 +2,9 @@
 // at SCENE (default InitGame), then reads commands from standard input, one a line:
 //   click X Y         a click at that screen point (from the top left), for OnGUI buttons
 //   tap NAME          a finger down on that object
-//   drag NAME TARGET  drag that object onto the target and lift the finger
+//   drag NAME TARGET  drag that object onto the target and lift the finger; prints where it lies then
 //   wait SECONDS      let that much game time pass
+//   skip              skip the demo (the scene's EventDispatcher.OnSkipDemo: no script of the game raises it)
 // At the end of input it stops. The log goes to standard output.
 // Settings: --prefs PATH or PLAYER_PREFS (the PlayerPrefs file, default ~/.cache/math1/PlayerPrefs.txt),
 // --seed N or PLAYER_SEED (the random seed, default 0).
@@ -46,10 +47,15 @@ namespace Player
 					Host.Tap(w[1]);
 					Host.Frame();
 				} else if (w[0] == "drag" && w.Length == 3) {
-					Host.Drag(w[1], w[2]);
+					if (Host.Drag(w[1], w[2]))
+						Console.WriteLine(w[1] + " lies at " + GameObject.Find(w[1]).transform.position);
 					Host.Frame();
 				} else if (w[0] == "wait" && w.Length == 2)
 					Host.Wait(Number(w[1]));
+				else if (w[0] == "skip" && w.Length == 1) {
+					GameObject.Find("Game").GetComponent<EventDispatcher>().OnSkipDemo(null);
+					Host.Frame();
+				}
 				else {
 					Console.Error.WriteLine("unknown command: " + line.Trim());
 					return 2;
