@@ -11,22 +11,13 @@ namespace Player.Scenes
 		[Scene("Game2")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			game.AddComponent<Animation>();
-			// Unity gives an empty array to a public array field left empty in the inspector.
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
 			string[] names = { "play_together", "its_your_turn", "touch", "welldone", "play_together_again", "congratulation_Game2" };
-			language.clips = new AudioClip[10 + names.Length];
+			AudioClip[] clips = new AudioClip[10 + names.Length];
 			for (int i = 1; i <= 10; i++)
-				language.clips[i - 1] = new AudioClip("number_" + i, 1);
+				clips[i - 1] = new AudioClip("number_" + i, 1);
 			for (int i = 0; i < names.Length; i++)
-				language.clips[10 + i] = new AudioClip(names[i], 1);
+				clips[10 + i] = new AudioClip(names[i], 1);
+			GameObject game = Game3Scene.Game(true, clips);
 
 			for (int i = 1; i <= 10; i++) {
 				GameObject bar = new GameObject("Barre" + i);

@@ -11,18 +11,8 @@ namespace Player.Scenes
 		[Scene("Game3")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			game.AddComponent<Animation>();
-			// Unity gives an empty array to a public array field left empty in the inspector.
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = Clips("put", "on", "dragonflies", "fish", "waterlily", "push_on", "pick_buble",
-				"congratulation_Game3");
+			GameObject game = Game(true, Clips("put", "on", "dragonflies", "fish", "waterlily", "push_on",
+				"pick_buble", "congratulation_Game3"));
 
 			// The bars wait in a row at the bottom until MoveAndFocus brings those of the level; each
 			// has its bubble sprite as a child, hidden.
@@ -61,6 +51,26 @@ namespace Player.Scenes
 			Host.RegisterResource("LuluCongratulation", lulu);
 
 			game.AddComponent<Game3>();
+		}
+
+		// The "Game" object of a game scene: EventDispatcher, ValueManager, SoundManager, AudioSource,
+		// an Animation if asked, and a LanguageManager with no language prefab, empty language lists
+		// and the given clips.
+		internal static GameObject Game(bool animation, AudioClip[] clips)
+		{
+			GameObject game = new GameObject("Game");
+			game.AddComponent<EventDispatcher>();
+			game.AddComponent<ValueManager>();
+			game.AddComponent<SoundManager>();
+			game.AddComponent<AudioSource>();
+			if (animation)
+				game.AddComponent<Animation>();
+			// Unity gives an empty array to a public array field left empty in the inspector.
+			LanguageManager language = game.AddComponent<LanguageManager>();
+			language.supportLanguages = new GameObject[0];
+			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
+			language.clips = clips;
+			return game;
 		}
 
 		// The numbers' sounds and the named ones, one second each.

@@ -12,18 +12,9 @@ namespace Player.Scenes
 		[Scene("Game4")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			// Unity gives an empty array to a public array field left empty in the inspector.
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = Game3Scene.Clips("this_is", "how_write", "is_your_turn", "its_your_turn", "write",
-				"following", "try_again", "you_have_written", "jx4_intro_demo_1", "jx4_intro_demo_2",
-				"congratulation_Game4");
+			GameObject game = Game3Scene.Game(false, Game3Scene.Clips("this_is", "how_write", "is_your_turn",
+				"its_your_turn", "write", "following", "try_again", "you_have_written", "jx4_intro_demo_1",
+				"jx4_intro_demo_2", "congratulation_Game4"));
 
 			GameObject[] numbers = new GameObject[22];
 			for (int i = 0; i <= 10; i++) {

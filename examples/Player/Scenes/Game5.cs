@@ -13,18 +13,9 @@ namespace Player.Scenes
 		[Scene("Game5")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			game.AddComponent<Animation>();
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = Game3Scene.Clips("jx5_intro_demo", "jx5_intro_demo2", "slide_together", "on_bat_of",
-				"its_your_turn", "slide_number_on_bat", "how_many_eat", "place_right_number", "horse_eat",
-				"hayballes", "play_together_again", "congratulation_Game5");
+			GameObject game = Game3Scene.Game(true, Game3Scene.Clips("jx5_intro_demo", "jx5_intro_demo2",
+				"slide_together", "on_bat_of", "its_your_turn", "slide_number_on_bat", "how_many_eat",
+				"place_right_number", "horse_eat", "hayballes", "play_together_again", "congratulation_Game5"));
 
 			for (int i = 0; i <= 10; i++) {
 				GameObject buble = Piece("DraggableBuble" + i, game.transform, new Vector3(-500 + 100 * i, 300, 1), i);

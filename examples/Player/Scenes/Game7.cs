@@ -12,17 +12,8 @@ namespace Player.Scenes
 		[Scene("Game7")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			game.AddComponent<Animation>();
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = Game3Scene.Clips("play_together", "its_your_turn", "place_right_number",
-				"play_together_again", "bellement", "congratulation_Game7");
+			GameObject game = Game3Scene.Game(true, Game3Scene.Clips("play_together", "its_your_turn",
+				"place_right_number", "play_together_again", "bellement", "congratulation_Game7"));
 
 			for (int i = 0; i <= 10; i++) {
 				GameObject buble = new GameObject("Buble" + i);
