@@ -65,13 +65,8 @@ namespace Player.Scenes
 			chicken.AddComponent<tk2dAnimatedSprite>();
 			chicken.AddComponent<JumpChicken>();
 
-			GameObject instructions = new GameObject("InstructionManager");
-			instructions.AddComponent<InstructionManager>();
-			instructions.AddComponent<AudioSource>();
-
-			GameObject lulu = Host.Prefab("LuluCongratulation");
-			lulu.AddComponent<LuluCongratulation>();
-			Host.RegisterResource("LuluCongratulation", lulu);
+			Game3Scene.Instructions();
+			Game3Scene.Congratulation();
 
 			game.AddComponent<Game1>();
 		}

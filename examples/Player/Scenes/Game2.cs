@@ -42,13 +42,8 @@ namespace Player.Scenes
 			runner.AddComponent<MeshRenderer>().enabled = false;
 			runner.AddComponent<Animation>().clip = new AnimationClip("run", 2);
 
-			GameObject instructions = new GameObject("InstructionManager");
-			instructions.AddComponent<InstructionManager>();
-			instructions.AddComponent<AudioSource>();
-
-			GameObject lulu = Host.Prefab("LuluCongratulation");
-			lulu.AddComponent<LuluCongratulation>();
-			Host.RegisterResource("LuluCongratulation", lulu);
+			Game3Scene.Instructions();
+			Game3Scene.Congratulation();
 
 			game.AddComponent<Game2>();
 		}

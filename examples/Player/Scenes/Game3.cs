@@ -42,15 +42,26 @@ namespace Player.Scenes
 			new GameObject("Bubbles").AddComponent<ParticleSystem>();
 			new GameObject("Camera").AddComponent<Camera>().orthographicSize = 384;
 
+			Instructions();
+			Congratulation();
+
+			game.AddComponent<Game3>();
+		}
+
+		// The "InstructionManager" object that plays the trees' instructions.
+		internal static void Instructions()
+		{
 			GameObject instructions = new GameObject("InstructionManager");
 			instructions.AddComponent<InstructionManager>();
 			instructions.AddComponent<AudioSource>();
+		}
 
+		// The "LuluCongratulation" prefab that the Congratulation action loads.
+		internal static void Congratulation()
+		{
 			GameObject lulu = Host.Prefab("LuluCongratulation");
 			lulu.AddComponent<LuluCongratulation>();
 			Host.RegisterResource("LuluCongratulation", lulu);
-
-			game.AddComponent<Game3>();
 		}
 
 		// The "Game" object of a game scene: EventDispatcher, ValueManager, SoundManager, AudioSource,

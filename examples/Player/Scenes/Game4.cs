@@ -37,13 +37,8 @@ namespace Player.Scenes
 			camera.AddComponent<Camera>().orthographicSize = 384;
 			camera.AddComponent<CameraAdjust>().menu = menu.AddComponent<MenuManager>();
 
-			GameObject instructions = new GameObject("InstructionManager");
-			instructions.AddComponent<InstructionManager>();
-			instructions.AddComponent<AudioSource>();
-
-			GameObject lulu = Host.Prefab("LuluCongratulation");
-			lulu.AddComponent<LuluCongratulation>();
-			Host.RegisterResource("LuluCongratulation", lulu);
+			Game3Scene.Instructions();
+			Game3Scene.Congratulation();
 
 			game.AddComponent<Game4>().numbers = numbers;
 		}

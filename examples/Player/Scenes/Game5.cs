@@ -41,9 +41,7 @@ namespace Player.Scenes
 			horse.AddComponent<HorseBehavior>();
 			Host.RegisterResource("Horse", horse);
 
-			GameObject lulu = Host.Prefab("LuluCongratulation");
-			lulu.AddComponent<LuluCongratulation>();
-			Host.RegisterResource("LuluCongratulation", lulu);
+			Game3Scene.Congratulation();
 
 			game.AddComponent<Game5>();
 		}

@@ -43,13 +43,8 @@ namespace Player.Scenes
 			thinking.AddComponent<MeshRenderer>();
 			thinking.AddComponent<PieceController>();
 
-			GameObject instructions = new GameObject("InstructionManager");
-			instructions.AddComponent<InstructionManager>();
-			instructions.AddComponent<AudioSource>();
-
-			GameObject lulu = Host.Prefab("LuluCongratulation");
-			lulu.AddComponent<LuluCongratulation>();
-			Host.RegisterResource("LuluCongratulation", lulu);
+			Game3Scene.Instructions();
+			Game3Scene.Congratulation();
 
 			game.AddComponent<Game7>();
 		}
