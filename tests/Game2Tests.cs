@@ -26,13 +26,6 @@ namespace Tests
 			throw new Exception("no number asked");
 		}
 
-		static bool WaitFor(Func<bool> condition, float seconds)
-		{
-			for (int i = 0; i < seconds * 32 && !condition(); i++)
-				Host.Frame();
-			return condition();
-		}
-
 		static bool Said(string sound)
 		{
 			return Host.Log.Contains("Play sound ticked with " + sound);

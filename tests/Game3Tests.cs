@@ -13,13 +13,6 @@ namespace Tests
 			return GameObject.Find("Game").GetComponent<ValueManager>().getVariable(name);
 		}
 
-		static bool WaitFor(Func<bool> condition, float seconds)
-		{
-			for (int i = 0; i < seconds * 32 && !condition(); i++)
-				Host.Frame();
-			return condition();
-		}
-
 		static PieceController Controller(string name)
 		{
 			return GameObject.Find(name).GetComponent<PieceController>();

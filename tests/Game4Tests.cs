@@ -7,13 +7,6 @@ namespace Tests
 {
 	public class Game4Tests : Run
 	{
-		static bool WaitFor(Func<bool> condition, float seconds)
-		{
-			for (int i = 0; i < seconds * 32 && !condition(); i++)
-				Host.Frame();
-			return condition();
-		}
-
 		static GameObject Number()
 		{
 			return GameObject.Find(GameObject.Find("Game").GetComponent<ValueManager>().getVariable("current_number"));

@@ -7,19 +7,6 @@ namespace Tests
 {
 	public class Game5Tests : Run
 	{
-		// Runs game time until the condition holds, two minutes at most.
-		static void WaitFor(Func<bool> condition)
-		{
-			for (int i = 0; i < 1200 && !condition(); i++)
-				Host.Wait(0.1f);
-			Assert.True(condition());
-		}
-
-		static int Count(string start)
-		{
-			return Host.Log.Count(line => line.StartsWith(start));
-		}
-
 		static int CurrentNumber()
 		{
 			return int.Parse(GameObject.Find("Game").GetComponent<ValueManager>().getVariable("cur_num_val"));

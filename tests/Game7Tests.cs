@@ -8,19 +8,6 @@ namespace Tests
 {
 	public class Game7Tests : Run
 	{
-		// Runs game time until the condition holds, two minutes at most.
-		static void WaitFor(Func<bool> condition)
-		{
-			for (int i = 0; i < 1200 && !condition(); i++)
-				Host.Wait(0.1f);
-			Assert.True(condition());
-		}
-
-		static int Count(string start)
-		{
-			return Host.Log.Count(line => line.StartsWith(start));
-		}
-
 		[Fact]
 		public void EachRoundShowsTheNumberOnTheWeightTipsTheBalanceAndARightDropPlaysBellementUpToSuccess()
 		{
