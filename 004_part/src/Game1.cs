@@ -33,21 +33,6 @@ public class Game1 : GamePlayManager, IAgent {
 		}
 	}
 
-	public override CommonGamePlayBuild.CommonContextManager getContext()
-	{
-		return new ContextManager();
-	}
-
-	public override string getContextName(Tree sender)
-	{
-		return ContextManager.getContextName(sender);
-	}
-
-	protected override int[] getNumberRange(Tree sender)
-	{
-		return ContextManager.getNumberRange(sender);
-	}
-
 	#region IAgent Members
 
 	public void Reset(Tree sender)

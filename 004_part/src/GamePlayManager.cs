@@ -28,9 +28,24 @@ public abstract class GamePlayManager : MonoBehaviour {
 	private List<string> endedLevels = new List<string>();
 	private string playingLevel;
 
-	public abstract CommonGamePlayBuild.CommonContextManager getContext();
-	public abstract string getContextName(Tree sender);
-	protected abstract int[] getNumberRange(Tree sender);
+	/// <summary>
+	/// The games' contexts are BLGamePlay's; Menu and Puzzle give their own.
+	/// </summary>
+	public virtual CommonGamePlayBuild.CommonContextManager getContext()
+	{
+		return new ContextManager();
+	}
+
+	public virtual string getContextName(Tree sender)
+	{
+		return ContextManager.getContextName(sender);
+	}
+
+	protected virtual int[] getNumberRange(Tree sender)
+	{
+		return ContextManager.getNumberRange(sender);
+	}
+
 	protected abstract void specificStopDemo();
 	protected abstract void ResetDeleguate();
 
