@@ -5,9 +5,11 @@ namespace Tests
 {
 	public class Game1Tests : Run
 	{
-		// Starts the scene, skips the demo and waits until the level's bars are mixed and draggable.
+		// Starts the scene with a language chosen, as InitGame leaves it, skips the demo and waits until
+		// the level's bars are mixed and draggable.
 		static void StartLevel()
 		{
+			PlayerPrefs.SetString("audioLanguage", "fr");
 			Host.Start("Game1");
 			Host.Wait(1);
 			GameObject.Find("Game").GetComponent<EventDispatcher>().OnSkipDemo(null);

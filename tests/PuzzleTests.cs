@@ -37,6 +37,7 @@ namespace Tests
 		[Fact]
 		public void ChosenPuzzleIsDealtFittedPieceByPieceSolvedAndAnotherOneIsLoaded()
 		{
+			PlayerPrefs.SetString("audioLanguage", "en");
 			Host.Start("Game6");
 			Choose("puzzle_lion");
 			Assert.Equal(3, Shown().Count);
@@ -61,6 +62,7 @@ namespace Tests
 			Assert.Equal("puzzle_boat", GameObject.Find("Piece1").renderer.material.mainTexture.name);
 			// No puzzle on the board while the menu was shown: nothing was solved then.
 			Assert.Equal(1, Count("Play sound was welldone"));
+			Assert.Empty(Host.Errors);
 		}
 
 		[Fact]

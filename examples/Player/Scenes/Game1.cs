@@ -21,6 +21,7 @@ namespace Player.Scenes
 			LanguageManager language = game.AddComponent<LanguageManager>();
 			string[] names = { "play_together", "ordering_pieces_together", "jx1_win", "play_together_again", "congratulation_Game1" };
 			language.supportLanguages = new GameObject[0];
+			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
 			language.clips = new AudioClip[names.Length];
 			for (int i = 0; i < names.Length; i++)
 				language.clips[i] = new AudioClip(names[i], 2);

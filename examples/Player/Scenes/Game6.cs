@@ -36,6 +36,7 @@ namespace Player.Scenes
 			game.AddComponent<AudioSource>();
 			LanguageManager language = game.AddComponent<LanguageManager>();
 			language.supportLanguages = new GameObject[0];
+			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
 			language.clips = new AudioClip[] { new AudioClip("welldone", 2), new AudioClip("implode", 0.5f) };
 
 			GameObject puzzleGame = new GameObject("PuzzleGame");
