@@ -12,19 +12,11 @@ namespace Player.Scenes
 		[Scene("Game1")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			game.AddComponent<Animation>();
-			LanguageManager language = game.AddComponent<LanguageManager>();
 			string[] names = { "play_together", "ordering_pieces_together", "jx1_win", "play_together_again", "congratulation_Game1" };
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = new AudioClip[names.Length];
+			AudioClip[] clips = new AudioClip[names.Length];
 			for (int i = 0; i < names.Length; i++)
-				language.clips[i] = new AudioClip(names[i], 2);
+				clips[i] = new AudioClip(names[i], 2);
+			GameObject game = Game3Scene.Game(true, clips);
 
 			GameObject previous = null;
 			for (int i = 1; i <= 10; i++) {

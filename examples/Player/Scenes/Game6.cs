@@ -29,15 +29,7 @@ namespace Player.Scenes
 		[Scene("Game6")]
 		static void Load()
 		{
-			GameObject game = new GameObject("Game");
-			game.AddComponent<EventDispatcher>();
-			game.AddComponent<ValueManager>();
-			game.AddComponent<SoundManager>();
-			game.AddComponent<AudioSource>();
-			LanguageManager language = game.AddComponent<LanguageManager>();
-			language.supportLanguages = new GameObject[0];
-			language.fr = language.en = language.pl = language.esp = language.it = new AudioClip[0];
-			language.clips = new AudioClip[] { new AudioClip("welldone", 2), new AudioClip("implode", 0.5f) };
+			GameObject game = Game3Scene.Game(false, new AudioClip[] { new AudioClip("welldone", 2), new AudioClip("implode", 0.5f) });
 
 			GameObject puzzleGame = new GameObject("PuzzleGame");
 			puzzleGame.AddComponent<PuzzleGame>();
