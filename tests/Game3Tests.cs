@@ -62,6 +62,7 @@ namespace Tests
 				Assert.True(Controller(receptor).dropSuccess);
 				Assert.Equal(GameObject.Find(receptor).transform.position.x, GameObject.Find("Barre" + n).transform.position.x);
 				Assert.True(WaitFor(() => Controller(receptor).status == PieceStatus.INACTIVE, 10));
+				Assert.Equal(PieceStatus.INACTIVE, Controller("Barre" + n).status);
 			}
 
 			// The rain: clones of the asked bar are bubbles to touch, the other clones are inert.

@@ -2798,7 +2798,7 @@ public class BTGamePlayC2T3 : Tree
     private BehaveResult Tick12(IAgent agent, Tree sender, object data)
     {
         rst12 = true;
-        BehaveResult result012 = sender.TickAgent(agent, 48, init12, sender, "$surrent_piece", 0.000000f, data);
+        BehaveResult result012 = sender.TickAgent(agent, 48, init12, sender, "$current_piece", 0.000000f, data);
         sender.LastTickedAction = 48;
         init12 = (result012 == BehaveResult.Running) ? false : true;
         switch(result012)
@@ -2817,7 +2817,7 @@ public class BTGamePlayC2T3 : Tree
     {
         if (!rst12) return;
         init12 = true;
-        sender.ResetAgent(agent, 48, sender, "$surrent_piece", 0.000000f, data);
+        sender.ResetAgent(agent, 48, sender, "$current_piece", 0.000000f, data);
         rst12 = false;
     }
 
