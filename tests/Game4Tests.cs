@@ -33,12 +33,16 @@ namespace Tests
 		{
 			Host.Start("Game4");
 			GameObject hand = GameObject.Find("Hand");
+			// A number away from the origin: the hand still goes over its apples.
+			GameObject.Find("Game").GetComponent<Game4>().numbers[1].transform.position = new Vector3(300, 0, 0);
 
 			// Level1: the hand draws the number created, then its first apple is active.
 			for (int n = 1; n <= 3; n++) {
 				Assert.True(WaitFor(() => Number() != null && Number().name == "number_" + n && Number().transform.parent != null, 30));
 				Assert.True(WaitFor(() => hand.transform.parent == Number().transform, 30));
 				Assert.Equal(PieceStatus.INACTIVE, Apple(1).pieceStatus);
+				Host.Wait(1);
+				Assert.Equal(Apple(2).transform.position.x, hand.transform.position.x, 3);
 				Assert.True(WaitFor(() => hand.transform.parent == GameObject.Find("Game").transform, 10));
 				Assert.Equal(PieceStatus.ACTIVE, Apple(1).pieceStatus);
 				Trace();

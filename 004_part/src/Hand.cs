@@ -219,8 +219,8 @@ public class Hand : MonoBehaviour {
             // Half a second per piece. Three pieces give keys at 0, 0.5, 1.0 and 1.5, and the
             // final Z key at 2.0.
             time += 0.5f;
-            float xw = w.transform.position.x;
-            float yw = w.transform.position.y;
+            float xw = valrarixReceptor.transform.InverseTransformPoint(w.transform.position).x;
+            float yw = valrarixReceptor.transform.InverseTransformPoint(w.transform.position).y;
 
             positionZ.AddKey(time, 5);
 

@@ -81,7 +81,7 @@ namespace UnityEngine
 			return position + rotation.Turn(new Vector3(p.x * s.x, p.y * s.y, p.z * s.z));
 		}
 
-		Vector3 InverseTransformPoint(Vector3 p)
+		public Vector3 InverseTransformPoint(Vector3 p)
 		{
 			Vector3 s = lossyScale;
 			Vector3 d = new Quaternion(-rotation.z).Turn(p - position);
