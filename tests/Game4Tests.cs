@@ -109,6 +109,11 @@ namespace Tests
 			Assert.Equal(350, GameObject.Find("Camera").GetComponent<Camera>().orthographicSize);
 			Transform menu = GameObject.Find("SideMenu").transform;
 			Assert.Equal(350f / 384, menu.localScale.x, 3);
+
+			// Tapped, the side menu opens with its left edge on the camera's.
+			Host.Tap("SideMenu");
+			float left = GameObject.Find("Camera").GetComponent<Camera>().ViewportToWorldPoint(new Vector3(0, 0, 0)).x;
+			Assert.Equal(left, menu.position.x - menu.GetComponent<Collider>().bounds.size.x / 2, 3);
 		}
 	}
 }

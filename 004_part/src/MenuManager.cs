@@ -83,7 +83,7 @@ public class MenuManager : MonoBehaviour {
 	private void Open(){
 		float sx=gameObject.collider.bounds.size.x;
 		// Places the menu's left edge on the camera's left edge.
-		float qx =lastCameraMin-gameObject.transform.position.x-sx/2;
+		float qx =lastCameraMin-gameObject.transform.position.x+sx/2;
 		gameObject.transform.Translate(qx,0,0);
 		open=true;
 		openTime=Time.time;
