@@ -182,11 +182,11 @@ public class Hand : MonoBehaviour {
             return BehaveResult.Success;
         }
 
-        GameObject valrarixReceptor = GameObject.Find(number);
+        GameObject receptor = GameObject.Find(number);
         // The hand stays under the receptor only while the clip plays; AttachToGame moves it back
         // under Game at the end.
-        this.transform.parent = valrarixReceptor.transform;
-        GameObject valrarixApple = valrarixReceptor.GetComponent<PieceController>().firstChild;
+        this.transform.parent = receptor.transform;
+        GameObject firstApple = receptor.GetComponent<PieceController>().firstChild;
 
         //XPosition
         AnimationCurve positionX = new AnimationCurve();
@@ -197,8 +197,8 @@ public class Hand : MonoBehaviour {
 
 
         AnimationClip clip = new AnimationClip();
-        float localPositionX = valrarixApple.transform.localPosition.x;
-        float localPositionY = valrarixApple.transform.localPosition.y;
+        float localPositionX = firstApple.transform.localPosition.x;
+        float localPositionY = firstApple.transform.localPosition.y;
         this.transform.Translate(localPositionX - this.transform.localPosition.x, localPositionY - this.transform.localPosition.y, 0f);
         this.renderer.enabled = true;
 
@@ -209,7 +209,7 @@ public class Hand : MonoBehaviour {
         ArrayList applesList = new ArrayList();
         // Walks the Apple.nextPiece chain until it reaches null. firstChild must not be null, and
         // every piece needs an Apple component.
-        for (GameObject apple = valrarixApple; apple != null; apple = apple.GetComponent< Apple>().nextPiece)
+        for (GameObject apple = firstApple; apple != null; apple = apple.GetComponent< Apple>().nextPiece)
         {
             applesList.Add(apple);
         }
@@ -219,8 +219,8 @@ public class Hand : MonoBehaviour {
             // Half a second per piece. Three pieces give keys at 0, 0.5, 1.0 and 1.5, and the
             // final Z key at 2.0.
             time += 0.5f;
-            float xw = valrarixReceptor.transform.InverseTransformPoint(w.transform.position).x;
-            float yw = valrarixReceptor.transform.InverseTransformPoint(w.transform.position).y;
+            float xw = receptor.transform.InverseTransformPoint(w.transform.position).x;
+            float yw = receptor.transform.InverseTransformPoint(w.transform.position).y;
 
             positionZ.AddKey(time, 5);
 
@@ -275,21 +275,21 @@ public class Hand : MonoBehaviour {
     {
 
         //activation de l'apple
-        GameObject valrarixReceptor = GameObject.Find(ae.stringParameter);
-        GameObject valrarixApple = valrarixReceptor.GetComponent<PieceController>().firstChild;
-        valrarixApple.GetComponent<Apple>().pieceStatus = PieceStatus.ACTIVE;
+        GameObject receptor = GameObject.Find(ae.stringParameter);
+        GameObject firstApple = receptor.GetComponent<PieceController>().firstChild;
+        firstApple.GetComponent<Apple>().pieceStatus = PieceStatus.ACTIVE;
     }
 
     private void AttachToGame()
     {
-        GameObject valrarixGame = GameObject.Find("Game");
+        GameObject game = GameObject.Find("Game");
         
-        this.transform.parent = valrarixGame.transform;
+        this.transform.parent = game.transform;
     }
 
     private void PlaySound(string ch)
     {
-        GameObject valrarixGame = GameObject.Find("Game");
-        valrarixGame.GetComponent<SoundManager>().playOneShoot(ch);
+        GameObject game = GameObject.Find("Game");
+        game.GetComponent<SoundManager>().playOneShoot(ch);
     }
 }
