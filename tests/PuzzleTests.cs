@@ -29,11 +29,6 @@ namespace Tests
 			Host.Wait(1.5f);
 		}
 
-		static int Count(string text)
-		{
-			return Host.Log.FindAll(line => line.Contains(text)).Count;
-		}
-
 		[Fact]
 		public void ChosenPuzzleIsDealtFittedPieceByPieceSolvedAndAnotherOneIsLoaded()
 		{
