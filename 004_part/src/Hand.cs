@@ -219,8 +219,9 @@ public class Hand : MonoBehaviour {
             // Half a second per piece. Three pieces give keys at 0, 0.5, 1.0 and 1.5, and the
             // final Z key at 2.0.
             time += 0.5f;
-            float xw = receptor.transform.InverseTransformPoint(w.transform.position).x;
-            float yw = receptor.transform.InverseTransformPoint(w.transform.position).y;
+            Vector3 local = receptor.transform.InverseTransformPoint(w.transform.position);
+            float xw = local.x;
+            float yw = local.y;
 
             positionZ.AddKey(time, 5);
 
