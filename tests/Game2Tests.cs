@@ -52,6 +52,7 @@ namespace Tests
 			Assert.True(Said("congratulation_Game2"));
 			Assert.False(Said("play_together_again"));
 			Assert.Equal("active", PlayerPrefs.GetString("Game3"));
+			Assert.True(Host.Log.IndexOf("PlayerPrefs Game3 = active") < Host.Log.IndexOf("PlayOneShot congratulation_Game2"));
 			Assert.DoesNotContain(Host.Log, line => line.Contains("unhandled") || line.Contains("receiver"));
 			Assert.Empty(Host.Errors);
 		}

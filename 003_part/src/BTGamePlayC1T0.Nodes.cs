@@ -414,7 +414,7 @@ public partial class BTGamePlayC1T0 : Behave.Runtime.Tree {
 	BehaveResult Tick12(IAgent agent, Tree sender, object data)
 	{
 	rst12 = true;
-	BehaveResult result = sender.TickAgent(agent, 26, init12, sender, "PlaySound", (float)0f, data);sender.LastTickedAction = 26;init12 = (result != BehaveResult.Running);
+	BehaveResult result = sender.TickAgent(agent, 26, init12, sender, "congratulation_Game2", (float)0f, data);sender.LastTickedAction = 26;init12 = (result != BehaveResult.Running);
 	switch (result) {
 	case BehaveResult.Failure:
 		Reset12(agent, sender, data);
@@ -429,7 +429,7 @@ public partial class BTGamePlayC1T0 : Behave.Runtime.Tree {
 	void Reset12(IAgent agent, Tree sender, object data)
 	{
 		if (!rst12) return;init12 = true;
-		sender.ResetAgent(agent, 26, sender, "PlaySound", (float)0f, data);
+		sender.ResetAgent(agent, 26, sender, "congratulation_Game2", (float)0f, data);
 		rst12 = false;
 	}
 	BehaveResult Tick13(IAgent agent, Tree sender, object data)
