@@ -61,6 +61,25 @@ namespace Tests
 		}
 
 		[Fact]
+		public void APuzzleLeftThroughTheMenuAfterOneFitIsNotSolvedAndAFullOneStillIs()
+		{
+			Host.Start("Game6");
+			Choose("puzzle_lion");
+			Fit(Shown()[0]);
+			Host.Tap("MenuButton");
+			Host.Wait(3);
+			Assert.Equal("", PlayerPrefs.GetString("puzzle_lion"));
+			Assert.Equal(0, Count("Play sound was welldone"));
+
+			Choose("puzzle_boat");
+			while (Shown().Count > 0)
+				Fit(Shown()[0]);
+			Host.Wait(1);
+			Assert.Equal("true", PlayerPrefs.GetString("puzzle_boat"));
+			Assert.Equal(1, Count("Play sound was welldone"));
+		}
+
+		[Fact]
 		public void PiecesAreDealtRoundRobinOneShownPerStackAndAFittedOneShowsTheNext()
 		{
 			Host.Start("Game6");

@@ -328,8 +328,8 @@ public abstract class GamePlayManager : MonoBehaviour {
 
 	/// <summary>
 	/// Waits for one drop, for floatParameter drops (Game5: 10 or 5), or for one drop per number of
-	/// the range with "$current_range_size" (a puzzle's pieces); at least one drop, even while no
-	/// puzzle is loaded.
+	/// the range with "$current_range_size" (a puzzle's pieces); never while no puzzle is loaded, so
+	/// a puzzle left half done is not solved.
 	/// </summary>
 	public BehaveResult TickConsumeDropSuccessAction(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
 	{
@@ -338,7 +338,7 @@ public abstract class GamePlayManager : MonoBehaviour {
 			drops = (int)floatParameter;
 		else if (stringParameter == "$current_range_size")
 			drops = getNumberRange(sender).Length;
-		if (dropSuccessCount == 0 || dropSuccessCount < drops)
+		if (drops == 0 || dropSuccessCount < drops)
 			return BehaveResult.Running;
 		dropSuccessCount -= drops;
 		consumeCount++;
